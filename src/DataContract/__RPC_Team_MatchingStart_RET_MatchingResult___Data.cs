@@ -1,0 +1,24 @@
+using ProtoBuf;
+using System.ComponentModel;
+using DataContract;
+
+namespace DataContract
+{
+	[global::System.Serializable, ProtoContract(Name=@"__RPC_Team_MatchingStart_RET_MatchingResult__")]
+  public partial class __RPC_Team_MatchingStart_RET_MatchingResult__ : IExtensible
+  {
+    
+    private MatchingResult _ReturnValue;
+    [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"ReturnValue", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public MatchingResult ReturnValue
+    {
+      get { return _ReturnValue; }
+      set { _ReturnValue = value; }
+    }
+    private IExtension extensionObject;
+    IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+	
+}
