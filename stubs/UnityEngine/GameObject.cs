@@ -1,0 +1,121 @@
+// Stand-in for the Unity engine (not served): game objects and their transform hierarchy.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public sealed class GameObject : Object
+    {
+        internal readonly List<Component> Components = new List<Component>();
+        private bool mActive = true;
+
+        public int layer;
+
+        public GameObject() : this("GameObject")
+        {
+        }
+
+        public GameObject(string name)
+        {
+            this.name = name;
+            transform = new Transform();
+            transform.gameObject = this;
+            Components.Add(transform);
+        }
+
+        public Transform transform { get; private set; }
+
+        public bool activeSelf
+        {
+            get { return mActive; }
+        }
+
+        public bool activeInHierarchy
+        {
+            get { return mActive && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
+        }
+
+        public void SetActive(bool value)
+        {
+            if (mActive == value) return;
+            var was = activeInHierarchy;
+            mActive = value;
+            if (was != activeInHierarchy)
+            {
+                PlayerLoop.Activate(this, activeInHierarchy);
+            }
+        }
+
+        public T AddComponent<T>() where T : Component, new()
+        {
+            var component = new T();
+            component.gameObject = this;
+            Components.Add(component);
+            var behaviour = component as Behaviour;
+            if (behaviour != null && activeInHierarchy)
+            {
+                PlayerLoop.Awaken(behaviour);
+                if (behaviour.enabled) PlayerLoop.Call(behaviour, "OnEnable");
+            }
+            return component;
+        }
+
+        public T GetComponent<T>() where T : class
+        {
+            foreach (var c in Components)
+            {
+                var t = c as T;
+                if (t != null) return t;
+            }
+            return null;
+        }
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false) where T : class
+        {
+            var found = new List<T>();
+            Collect(this, found, includeInactive);
+            return found.ToArray();
+        }
+
+        private static void Collect<T>(GameObject go, List<T> found, bool includeInactive) where T : class
+        {
+            if (!includeInactive && !go.activeInHierarchy) return;
+            foreach (var c in go.Components)
+            {
+                var t = c as T;
+                if (t != null) found.Add(t);
+            }
+            foreach (var child in go.transform.Children)
+            {
+                Collect(child.gameObject, found, includeInactive);
+            }
+        }
+    }
+
+    public class Transform : Component
+    {
+        internal readonly List<Transform> Children = new List<Transform>();
+        private Transform mParent;
+
+        public Transform parent
+        {
+            get { return mParent; }
+            set
+            {
+                if (mParent != null) mParent.Children.Remove(this);
+                mParent = value;
+                if (mParent != null) mParent.Children.Add(this);
+            }
+        }
+
+        public int childCount
+        {
+            get { return Children.Count; }
+        }
+
+        public Transform GetChild(int index)
+        {
+            return Children[index];
+        }
+    }
+}
