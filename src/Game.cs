@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using DataTable;
 using UnityEngine;
 
 public class Game : MonoBehaviour
@@ -12,5 +15,8 @@ public class Game : MonoBehaviour
     private void Start()
     {
         Debug.Log("Game started");
+        var tables = Path.Combine(AppContext.BaseDirectory, "Tables");
+        Table.Init(tables);
+        Logger.Info("Tables ready at {0} ({1} files)", tables, Directory.GetFiles(tables, "*.txt").Length);
     }
 }
