@@ -1053,4 +1053,735 @@ namespace DataContract {
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StringArray")]
+  public class StringArray : global::ProtoBuf.IExtensible {
+    public StringArray() {}
+    
+    private readonly global::System.Collections.Generic.List<string> _Items = new global::System.Collections.Generic.List<string>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"Items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<string> Items {
+      get { return _Items; }
+    }
+  
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Vec2Array")]
+  public class Vec2Array : global::ProtoBuf.IExtensible {
+    public Vec2Array() {}
+    
+    private readonly global::System.Collections.Generic.List<Vector2Int32> _Items = new global::System.Collections.Generic.List<Vector2Int32>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"Items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<Vector2Int32> Items {
+      get { return _Items; }
+    }
+  
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CharacterSimpleData")]
+  public class CharacterSimpleData : global::ProtoBuf.IExtensible {
+    public CharacterSimpleData() {}
+    
+    private ulong _Id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"Id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(ulong))]
+    public ulong Id {
+      get { return _Id; }
+      set { _Id = value; }
+    }
+
+    private int _TypeId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"TypeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int TypeId {
+      get { return _TypeId; }
+      set { _TypeId = value; }
+    }
+
+    private string _Name = "";
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"Name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string Name {
+      get { return _Name; }
+      set { _Name = value; }
+    }
+
+    private int _Level;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"Level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int Level {
+      get { return _Level; }
+      set { _Level = value; }
+    }
+
+    private int _Ladder;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"Ladder", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int Ladder {
+      get { return _Ladder; }
+      set { _Ladder = value; }
+    }
+
+    private int _FightPoint;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"FightPoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int FightPoint {
+      get { return _FightPoint; }
+      set { _FightPoint = value; }
+    }
+
+    private int _Online;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"Online", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int Online {
+      get { return _Online; }
+      set { _Online = value; }
+    }
+
+    private int _SceneId;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"SceneId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int SceneId {
+      get { return _SceneId; }
+      set { _SceneId = value; }
+    }
+
+    private int _ServerId;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"ServerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int ServerId {
+      get { return _ServerId; }
+      set { _ServerId = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CharacterSimpleDataList")]
+  public class CharacterSimpleDataList : global::ProtoBuf.IExtensible {
+    public CharacterSimpleDataList() {}
+    
+    private readonly global::System.Collections.Generic.List<CharacterSimpleData> _Characters = new global::System.Collections.Generic.List<CharacterSimpleData>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"Characters", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<CharacterSimpleData> Characters {
+      get { return _Characters; }
+    }
+  
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PlayerHeadInfoMsg")]
+  public class PlayerHeadInfoMsg : global::ProtoBuf.IExtensible {
+    public PlayerHeadInfoMsg() {}
+    
+    private ulong _CharacterId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"CharacterId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(ulong))]
+    public ulong CharacterId {
+      get { return _CharacterId; }
+      set { _CharacterId = value; }
+    }
+
+    private int _RoleId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"RoleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int RoleId {
+      get { return _RoleId; }
+      set { _RoleId = value; }
+    }
+
+    private string _Name = "";
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"Name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string Name {
+      get { return _Name; }
+      set { _Name = value; }
+    }
+
+    private int _Level;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"Level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int Level {
+      get { return _Level; }
+      set { _Level = value; }
+    }
+
+    private int _Ladder;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"Ladder", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int Ladder {
+      get { return _Ladder; }
+      set { _Ladder = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PlayerInfoMsg")]
+  public class PlayerInfoMsg : global::ProtoBuf.IExtensible {
+    public PlayerInfoMsg() {}
+    
+    private ulong _Id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"Id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(ulong))]
+    public ulong Id {
+      get { return _Id; }
+      set { _Id = value; }
+    }
+
+    private int _TypeId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"TypeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int TypeId {
+      get { return _TypeId; }
+      set { _TypeId = value; }
+    }
+
+    private string _Name = "";
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"Name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string Name {
+      get { return _Name; }
+      set { _Name = value; }
+    }
+
+    private int _Level;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"Level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int Level {
+      get { return _Level; }
+      set { _Level = value; }
+    }
+
+    private int _Ladder;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"Ladder", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int Ladder {
+      get { return _Ladder; }
+      set { _Ladder = value; }
+    }
+
+    private int _FightPoint;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"FightPoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int FightPoint {
+      get { return _FightPoint; }
+      set { _FightPoint = value; }
+    }
+
+    private string _GuildName = "";
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"GuildName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string GuildName {
+      get { return _GuildName; }
+      set { _GuildName = value; }
+    }
+
+    private int _HpMax;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"HpMax", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int HpMax {
+      get { return _HpMax; }
+      set { _HpMax = value; }
+    }
+
+    private int _MpMax;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"MpMax", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int MpMax {
+      get { return _MpMax; }
+      set { _MpMax = value; }
+    }
+
+    private int _PhyPowerMin;
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"PhyPowerMin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int PhyPowerMin {
+      get { return _PhyPowerMin; }
+      set { _PhyPowerMin = value; }
+    }
+
+    private int _PhyPowerMax;
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"PhyPowerMax", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int PhyPowerMax {
+      get { return _PhyPowerMax; }
+      set { _PhyPowerMax = value; }
+    }
+
+    private int _MagPowerMin;
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"MagPowerMin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int MagPowerMin {
+      get { return _MagPowerMin; }
+      set { _MagPowerMin = value; }
+    }
+
+    private int _MagPowerMax;
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"MagPowerMax", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int MagPowerMax {
+      get { return _MagPowerMax; }
+      set { _MagPowerMax = value; }
+    }
+
+    private int _PhyArmor;
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"PhyArmor", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int PhyArmor {
+      get { return _PhyArmor; }
+      set { _PhyArmor = value; }
+    }
+
+    private int _MagArmor;
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"MagArmor", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int MagArmor {
+      get { return _MagArmor; }
+      set { _MagArmor = value; }
+    }
+
+    private readonly global::System.Collections.Generic.Dictionary<int, ItemBaseData> _Equips = new global::System.Collections.Generic.Dictionary<int, ItemBaseData>();
+    [global::ProtoBuf.ProtoMember(16, Name=@"Equips", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.Dictionary<int, ItemBaseData> Equips {
+      get { return _Equips; }
+    }
+  
+
+    private readonly global::System.Collections.Generic.Dictionary<int, int> _EquipsModel = new global::System.Collections.Generic.Dictionary<int, int>();
+    [global::ProtoBuf.ProtoMember(17, Name=@"EquipsModel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.Dictionary<int, int> EquipsModel {
+      get { return _EquipsModel; }
+    }
+  
+
+    private readonly global::System.Collections.Generic.Dictionary<int, int> _Flags = new global::System.Collections.Generic.Dictionary<int, int>();
+    [global::ProtoBuf.ProtoMember(18, Name=@"Flags", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.Dictionary<int, int> Flags {
+      get { return _Flags; }
+    }
+  
+
+    private int _WorshipCount;
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"WorshipCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int WorshipCount {
+      get { return _WorshipCount; }
+      set { _WorshipCount = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"BagBaseData")]
+  public class BagBaseData : global::ProtoBuf.IExtensible {
+    public BagBaseData() {}
+    
+    private int _BagId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"BagId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int BagId {
+      get { return _BagId; }
+      set { _BagId = value; }
+    }
+
+    private readonly global::System.Collections.Generic.List<ItemBaseData> _Items = new global::System.Collections.Generic.List<ItemBaseData>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"Items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<ItemBaseData> Items {
+      get { return _Items; }
+    }
+  
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"QuestionMessage")]
+  public class QuestionMessage : global::ProtoBuf.IExtensible {
+    public QuestionMessage() {}
+    
+    private int _QuestionId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"QuestionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int QuestionId {
+      get { return _QuestionId; }
+      set { _QuestionId = value; }
+    }
+
+    private string _Title = "";
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"Title", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string Title {
+      get { return _Title; }
+      set { _Title = value; }
+    }
+
+    private readonly global::System.Collections.Generic.List<string> _Answer = new global::System.Collections.Generic.List<string>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"Answer", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<string> Answer {
+      get { return _Answer; }
+    }
+  
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DrawItemResult")]
+  public class DrawItemResult : global::ProtoBuf.IExtensible {
+    public DrawItemResult() {}
+    
+    private readonly global::System.Collections.Generic.List<ItemBaseData> _Items = new global::System.Collections.Generic.List<ItemBaseData>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"Items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<ItemBaseData> Items {
+      get { return _Items; }
+    }
+  
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"P1vP1Change_One")]
+  public class P1vP1Change_One : global::ProtoBuf.IExtensible {
+    public P1vP1Change_One() {}
+    
+    private int _Type;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"Type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int Type {
+      get { return _Type; }
+      set { _Type = value; }
+    }
+
+    private string _Name = "";
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"Name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string Name {
+      get { return _Name; }
+      set { _Name = value; }
+    }
+
+    private int _OldRank;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"OldRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int OldRank {
+      get { return _OldRank; }
+      set { _OldRank = value; }
+    }
+
+    private int _NewRank;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"NewRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int NewRank {
+      get { return _NewRank; }
+      set { _NewRank = value; }
+    }
+
+    private int _ServerId;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"ServerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int ServerId {
+      get { return _ServerId; }
+      set { _ServerId = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"P1vP1RewardData")]
+  public class P1vP1RewardData : global::ProtoBuf.IExtensible {
+    public P1vP1RewardData() {}
+    
+    private int _Result;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"Result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int Result {
+      get { return _Result; }
+      set { _Result = value; }
+    }
+
+    private int _NewRank;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"NewRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int NewRank {
+      get { return _NewRank; }
+      set { _NewRank = value; }
+    }
+
+    private readonly global::System.Collections.Generic.Dictionary<int, int> _Items = new global::System.Collections.Generic.Dictionary<int, int>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"Items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.Dictionary<int, int> Items {
+      get { return _Items; }
+    }
+  
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TeamCharacterOne")]
+  public class TeamCharacterOne : global::ProtoBuf.IExtensible {
+    public TeamCharacterOne() {}
+    
+    private ulong _CharacterId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"CharacterId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(ulong))]
+    public ulong CharacterId {
+      get { return _CharacterId; }
+      set { _CharacterId = value; }
+    }
+
+    private string _CharacterName = "";
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"CharacterName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string CharacterName {
+      get { return _CharacterName; }
+      set { _CharacterName = value; }
+    }
+
+    private int _RoleId;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"RoleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int RoleId {
+      get { return _RoleId; }
+      set { _RoleId = value; }
+    }
+
+    private int _Level;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"Level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int Level {
+      get { return _Level; }
+      set { _Level = value; }
+    }
+
+    private int _Ladder;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"Ladder", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int Ladder {
+      get { return _Ladder; }
+      set { _Ladder = value; }
+    }
+
+    private int _FightPoint;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"FightPoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int FightPoint {
+      get { return _FightPoint; }
+      set { _FightPoint = value; }
+    }
+
+    private int _QueueResult;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"QueueResult", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int QueueResult {
+      get { return _QueueResult; }
+      set { _QueueResult = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TeamCharacterMessage")]
+  public class TeamCharacterMessage : global::ProtoBuf.IExtensible {
+    public TeamCharacterMessage() {}
+    
+    private int _QueueId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"QueueId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int QueueId {
+      get { return _QueueId; }
+      set { _QueueId = value; }
+    }
+
+    private readonly global::System.Collections.Generic.List<TeamCharacterOne> _Characters = new global::System.Collections.Generic.List<TeamCharacterOne>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"Characters", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<TeamCharacterOne> Characters {
+      get { return _Characters; }
+    }
+  
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AllianceDonationData")]
+  public class AllianceDonationData : global::ProtoBuf.IExtensible {
+    public AllianceDonationData() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AllianceEnjoyData")]
+  public class AllianceEnjoyData : global::ProtoBuf.IExtensible {
+    public AllianceEnjoyData() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AllianceMissionData")]
+  public class AllianceMissionData : global::ProtoBuf.IExtensible {
+    public AllianceMissionData() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AllianceSimpleDataList")]
+  public class AllianceSimpleDataList : global::ProtoBuf.IExtensible {
+    public AllianceSimpleDataList() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AuctionItemList")]
+  public class AuctionItemList : global::ProtoBuf.IExtensible {
+    public AuctionItemList() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CompensationList")]
+  public class CompensationList : global::ProtoBuf.IExtensible {
+    public CompensationList() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DataChangeList")]
+  public class DataChangeList : global::ProtoBuf.IExtensible {
+    public DataChangeList() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DrawResult")]
+  public class DrawResult : global::ProtoBuf.IExtensible {
+    public DrawResult() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"FubenResult")]
+  public class FubenResult : global::ProtoBuf.IExtensible {
+    public FubenResult() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LeaveExpData")]
+  public class LeaveExpData : global::ProtoBuf.IExtensible {
+    public LeaveExpData() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LotteryResult")]
+  public class LotteryResult : global::ProtoBuf.IExtensible {
+    public LotteryResult() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"P1vP1ChangeList")]
+  public class P1vP1ChangeList : global::ProtoBuf.IExtensible {
+    public P1vP1ChangeList() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"P1vP1Ladder")]
+  public class P1vP1Ladder : global::ProtoBuf.IExtensible {
+    public P1vP1Ladder() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SceneSyncData")]
+  public class SceneSyncData : global::ProtoBuf.IExtensible {
+    public SceneSyncData() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SyncPathPosMsg")]
+  public class SyncPathPosMsg : global::ProtoBuf.IExtensible {
+    public SyncPathPosMsg() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"WingAdvanceResult")]
+  public class WingAdvanceResult : global::ProtoBuf.IExtensible {
+    public WingAdvanceResult() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"WingTrainResult")]
+  public class WingTrainResult : global::ProtoBuf.IExtensible {
+    public WingTrainResult() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
 }
