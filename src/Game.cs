@@ -4,6 +4,9 @@ public class Game : MonoBehaviour
 {
     public static Game Instance { get; private set; }
 
+    public string ServerAddress = "127.0.0.1";
+    public int ServerPort = 18000;
+
     private void Awake()
     {
         Instance = this;
@@ -12,5 +15,14 @@ public class Game : MonoBehaviour
     private void Start()
     {
         Debug.Log("Game started");
+        if (!NetManager.Instance.Connect(ServerAddress, ServerPort))
+        {
+            Debug.LogError("Cannot connect to the server at " + ServerAddress + ":" + ServerPort);
+        }
+    }
+
+    private void Update()
+    {
+        NetManager.Instance.Update();
     }
 }
