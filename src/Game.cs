@@ -7,6 +7,9 @@ public class Game : MonoBehaviour
 {
     public static Game Instance { get; private set; }
 
+    public string ServerAddress = "127.0.0.1";
+    public int ServerPort = 18000;
+
     private void Awake()
     {
         Instance = this;
@@ -18,5 +21,14 @@ public class Game : MonoBehaviour
         var tables = Path.Combine(AppContext.BaseDirectory, "Tables");
         Table.Init(tables);
         Logger.Info("Tables ready at {0} ({1} files)", tables, Directory.GetFiles(tables, "*.txt").Length);
+        if (!NetManager.Instance.Connect(ServerAddress, ServerPort))
+        {
+            Debug.LogError("Cannot connect to the server at " + ServerAddress + ":" + ServerPort);
+        }
+    }
+
+    private void Update()
+    {
+        NetManager.Instance.Update();
     }
 }

@@ -3,6 +3,9 @@ using DataContract;
 using ProtoBuf;
 using Xunit;
 
+// The tests share the engine stand-in's static frame loop, tables and event dispatcher.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class DataContractTests
 {
     [Fact]
