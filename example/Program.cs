@@ -2,7 +2,11 @@
 // engine would and points its setting at the server, then runs frames.
 using System;
 using System.Threading;
+using ClientDataModel;
 using ClientService;
+using DataContract;
+using EventSystem;
+using PathologicalGames;
 using GameServer;
 using UnityEngine;
 
@@ -32,6 +36,78 @@ public static class Program
             PlayerLoop.Tick();
         }
         Console.WriteLine("DrawLotteryPetEgg: State {0}, ErrorCode {1}; the server got {2} request(s)", draw.State, draw.ErrorCode, server.Requests.Length);
+
+        OpenWindows(server);
         server.Stop();
+    }
+
+    // The city as the server's data would give it: a hatching house and a pet.
+    private static void OpenWindows(Server server)
+    {
+        var city = CityManager.Instance;
+        var hatchery = new BuildingData {TypeId = 101, AreaId = 1};
+        city.BuildingDataList.Add(hatchery);
+        var pet = new BagItemDataModel {ItemId = 10001};
+        pet.Exdata.Add((int) PetStateType.Idle);
+        city.Pets.Add(pet);
+        var model = (CityDataModel) Singleton<UIManager>.Instance.GetController(UIConfig.CityUI).GetDataModel(string.Empty);
+        model.PetDetailData.PetId = pet.ItemId;
+
+        EventDispatcher.Instance.AddEventListener(Show_UI_Event.EVENT_TYPE, e => Console.WriteLine("Show_UI_Event: {0}", ((Show_UI_Event) e).config.Name));
+        EventDispatcher.Instance.AddEventListener(ShowUIHintBoard.EVENT_TYPE, e => Console.WriteLine("Hint: {0}", ((ShowUIHintBoard) e).Info ?? GameUtils.GetDictionaryText(((ShowUIHintBoard) e).DictId)));
+        EventDispatcher.Instance.AddEventListener(UIEvent_HatchingHouseCheck.EVENT_TYPE, e => Console.WriteLine("HatchingHouseCheck: item {0}", ((UIEvent_HatchingHouseCheck) e).Idx));
+        var drugs = 0;
+        EventDispatcher.Instance.AddEventListener(UIEvent_UseDrug.EVENT_TYPE, e => drugs++);
+
+        // Job 6: the pet frame.
+        var frame = Prefab.Instantiate<UIPetFrame>();
+        frame.gameObject.SetActive(true);
+        Console.WriteLine("Pet frame open: model {0} plays {1}", frame.ModelRoot.Character.GetDataId(), (XEntityPresentation.RowData.EActionType) frame.ModelRoot.Character.Animation);
+        frame.EmployPet();
+        frame.CreatePet();
+        pet.Exdata[0] = (int) PetStateType.Mission;
+        frame.CreatePet();
+        frame.OnPetExpItemPress(frame.PetExpItem1);
+        Run(30);
+        frame.OnPetExpItemRelease();
+        Run(30);
+        Console.WriteLine("Exp item held 30 frames: UseDrug {0} times", drugs);
+
+        // Job 7: the hatching house.
+        var house = Prefab.Instantiate<UIHatchingHouse>();
+        house.Hatchingroomscrollveiw.AddComponent<UIPanel>();
+        house.gameObject.SetActive(true);
+        house.DrawLottery_1();
+        Run(1);
+        frame.gameObject.SetActive(false);
+        house.gameObject.SetActive(false);
+
+        // Job 8: the pet helper cell.
+        var cell = Prefab.Instantiate<UIPetHelperCell>();
+        cell.gameObject.AddComponent<ListItemLogic>().Index = 2;
+        cell.gameObject.SetActive(true);
+        cell.OnCheck(true);
+
+        // Job 9: the billboard faces the camera that renders its layer.
+        var camera = new GameObject("Camera").AddComponent<Camera>();
+        camera.cullingMask = 1 << 5;
+        camera.transform.rotation = Quaternion.LookRotation(new Vector3(1, 0, 0), Vector3.up);
+        var board = new GameObject("Board") {layer = 5};
+        board.AddComponent<BillboardConstraint>();
+        Run(1);
+        var facing = board.transform.rotation * new Vector3(0, 0, 1);
+        Console.WriteLine("Billboard faces ({0:0.##}, {1:0.##}, {2:0.##})", facing.x, facing.y, facing.z);
+
+        Run(5);
+        Console.WriteLine("The server got: {0}", string.Join(", ", Array.ConvertAll(server.Requests, r => r.MessageId.ToString())));
+    }
+
+    private static void Run(int frames)
+    {
+        for (var i = 0; i < frames; i++)
+        {
+            Thread.Sleep(2);
+            PlayerLoop.Tick();
+        }
     }
 }

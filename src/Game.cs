@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using ClientDataModel;
 using DataTable;
 using UnityEngine;
 
@@ -25,6 +26,9 @@ public class Game : MonoBehaviour
         {
             Debug.LogError("Cannot connect to the server at " + ServerAddress + ":" + ServerPort);
         }
+        var ui = Singleton<UIManager>.Instance;
+        ui.RegisterController(UIConfig.CityUI, new DataModelController<CityDataModel>());
+        ui.RegisterController(UIConfig.HatchingHouse, new DataModelController<HatchingHouseDataModel>());
     }
 
     private void Update()

@@ -14,3 +14,21 @@ public enum CityOperationType
 public class DialogueData
 {
 }
+
+public enum PetStateType
+{
+    Idle,
+    Mission,
+    Building,
+}
+
+public enum PetOperationType
+{
+    EMPLOY,
+    FIRE,
+}
+
+public enum BuildingFunctionType
+{
+    HATCHING_CENTER = 3,
+}

@@ -97,6 +97,15 @@ namespace UnityEngine
         internal readonly List<Transform> Children = new List<Transform>();
         private Transform mParent;
 
+        public Vector3 localPosition;
+        public Quaternion rotation = new Quaternion(0, 0, 0, 1);
+
+        public Vector3 position
+        {
+            get { return mParent == null ? localPosition : mParent.position + localPosition; }
+            set { localPosition = mParent == null ? value : value - mParent.position; }
+        }
+
         public Transform parent
         {
             get { return mParent; }

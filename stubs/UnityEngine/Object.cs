@@ -27,6 +27,16 @@ namespace UnityEngine
             return (Object[]) array;
         }
 
+        public static Object Instantiate(Object original)
+        {
+            var go = original as GameObject;
+            if (go == null) return (Object) original.MemberwiseClone();
+            var copy = new GameObject(go.name + "(Clone)") {layer = go.layer};
+            copy.transform.localPosition = go.transform.localPosition;
+            copy.transform.rotation = go.transform.rotation;
+            return copy;
+        }
+
         public static void Destroy(Object obj)
         {
             var go = obj as GameObject;

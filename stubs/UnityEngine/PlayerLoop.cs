@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine (not served): the frame loop. The host (here the example) calls Tick once
-// a frame; it starts new behaviours, calls Update on the active ones and steps their coroutines.
+// a frame; it starts new behaviours, calls Update and LateUpdate on the active ones and steps their coroutines.
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
@@ -24,6 +24,11 @@ namespace UnityEngine
                     Call(behaviour, "Start");
                 }
                 Call(behaviour, "Update");
+            }
+            foreach (var obj in Object.Live.ToArray())
+            {
+                var behaviour = obj as MonoBehaviour;
+                if (behaviour != null && behaviour.Started && behaviour.isActiveAndEnabled) Call(behaviour, "LateUpdate");
             }
             foreach (var co in Coroutines.ToArray())
             {
