@@ -60,7 +60,7 @@ namespace GameServer
                     new Thread(() => Serve(client)) {IsBackground = true}.Start();
                 }
             }
-            catch (Exception e) when (e is SocketException || e is ObjectDisposedException)
+            catch (Exception e) when (e is SocketException || e is ObjectDisposedException || e is InvalidOperationException)
             {
             }
         }
@@ -90,7 +90,7 @@ namespace GameServer
                     {
                         reply.Write(stream);
                     }
-                    catch (IOException)
+                    catch (Exception e) when (e is IOException || e is ObjectDisposedException)
                     {
                         return;
                     }
