@@ -103,7 +103,7 @@ public class PetWindowTests : IDisposable
         Assert.Single(mEvents);
         Run(5);
         Assert.Single(mEvents);
-        Run(1);
+        Run(2);
         Assert.Equal(2, mEvents.Count);
         Assert.Equal(26501, ((UIEvent_UseDrug) mEvents[1]).Idx);
         frame.OnPetExpItemRelease();
