@@ -13,8 +13,6 @@ public class PlayerDataManager
     // Flies an item icon from one widget to another; the icon lands on the target.
     public void PlayFlyItem(GameObject obj, Transform from, Transform to, int itemId, int count, Vector3 fromOffset, float time, Vector3 toOffset)
     {
-        obj.name = itemId + "x" + count;
-        obj.transform.position = from.position + fromOffset;
         obj.transform.position = to.position + toOffset;
     }
 }

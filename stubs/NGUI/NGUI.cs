@@ -4,8 +4,6 @@ using UnityEngine;
 
 public abstract class UITweener : MonoBehaviour
 {
-    public float tweenFactor { get; private set; }
-
     public void ResetForPlay()
     {
         Sample(0f, false);
@@ -23,7 +21,6 @@ public abstract class UITweener : MonoBehaviour
 
     public void Sample(float factor, bool isFinished)
     {
-        tweenFactor = factor;
         OnUpdate(factor, isFinished);
     }
 
@@ -45,11 +42,11 @@ public class TweenAlpha : UITweener
 {
     public float from = 1f;
     public float to = 1f;
-    public float value;
+    public float alpha;
 
     protected override void OnUpdate(float factor, bool isFinished)
     {
-        value = from + (to - from) * factor;
+        alpha = from + (to - from) * factor;
     }
 }
 

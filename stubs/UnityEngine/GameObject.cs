@@ -117,11 +117,6 @@ namespace UnityEngine
             }
         }
 
-        public int childCount
-        {
-            get { return Children.Count; }
-        }
-
         public Transform GetChild(int index)
         {
             return Children[index];

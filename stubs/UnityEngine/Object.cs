@@ -29,8 +29,7 @@ namespace UnityEngine
 
         public static Object Instantiate(Object original)
         {
-            var go = original as GameObject;
-            if (go == null) return (Object) original.MemberwiseClone();
+            var go = (GameObject) original;
             var copy = new GameObject(go.name + "(Clone)") {layer = go.layer};
             copy.transform.localPosition = go.transform.localPosition;
             copy.transform.rotation = go.transform.rotation;
@@ -50,24 +49,6 @@ namespace UnityEngine
             }
             Live.Remove(obj);
         }
-
-        public static bool operator ==(Object a, Object b)
-        {
-            if (ReferenceEquals(a, b)) return true;
-            if (ReferenceEquals(a, null)) return !Live.Contains(b);
-            if (ReferenceEquals(b, null)) return !Live.Contains(a);
-            return false;
-        }
-
-        public static bool operator !=(Object a, Object b)
-        {
-            return !(a == b);
-        }
-
-        public static implicit operator bool(Object obj)
-        {
-            return obj != null;
-        }
     }
 
     public class Component : Object
@@ -78,34 +59,15 @@ namespace UnityEngine
         {
             get { return gameObject.transform; }
         }
-
-        public T GetComponent<T>() where T : class
-        {
-            return gameObject.GetComponent<T>();
-        }
     }
 
     public class Behaviour : Component
     {
-        private bool mEnabled = true;
-
-        public bool enabled
-        {
-            get { return mEnabled; }
-            set
-            {
-                if (mEnabled == value) return;
-                mEnabled = value;
-                if (gameObject != null && gameObject.activeInHierarchy)
-                {
-                    PlayerLoop.Call(this, value ? "OnEnable" : "OnDisable");
-                }
-            }
-        }
+        public bool enabled = true;
 
         public bool isActiveAndEnabled
         {
-            get { return mEnabled && gameObject != null && gameObject.activeInHierarchy; }
+            get { return enabled && gameObject != null && gameObject.activeInHierarchy; }
         }
     }
 
@@ -139,14 +101,6 @@ namespace UnityEngine
             if (routine == null) return;
             routine.Done = true;
             PlayerLoop.Coroutines.Remove(routine);
-        }
-
-        public void StopAllCoroutines()
-        {
-            foreach (var co in PlayerLoop.Coroutines.FindAll(c => c.Owner == this))
-            {
-                StopCoroutine(co);
-            }
         }
     }
 

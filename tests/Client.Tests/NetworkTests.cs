@@ -4,30 +4,13 @@ using System.Linq;
 using System.Threading;
 using ClientService;
 using DataContract;
-using GameServer;
 using MintyNetLib;
 using ProtoBuf;
 using UnityEngine;
 using Xunit;
 
-public class NetworkTests : IDisposable
+public class NetworkTests : GameTests
 {
-    private readonly Server mServer = new Server(0);
-    private readonly GameObject mRoot = new GameObject("Game");
-
-    public NetworkTests()
-    {
-        mServer.Start();
-        mRoot.AddComponent<Game>().ServerPort = mServer.Port;
-        PlayerLoop.Tick();
-    }
-
-    public void Dispose()
-    {
-        UnityEngine.Object.Destroy(mRoot);
-        mServer.Stop();
-    }
-
     private static void TickUntil(Func<bool> done)
     {
         for (var i = 0; i < 400 && !done(); i++)

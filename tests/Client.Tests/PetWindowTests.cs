@@ -7,25 +7,19 @@ using ClientDataModel;
 using Common;
 using DataContract;
 using EventSystem;
-using GameServer;
 using PathologicalGames;
 using ProtoBuf;
 using UnityEngine;
 using Xunit;
 
-public class PetWindowTests : IDisposable
+public class PetWindowTests : GameTests
 {
-    private readonly Server mServer = new Server(0);
-    private readonly GameObject mRoot = new GameObject("Game");
     private readonly List<IEvent> mEvents = new List<IEvent>();
     private readonly List<string> mListened = new List<string>();
     private readonly BagItemDataModel mPet = new BagItemDataModel {ItemId = 10002};
 
     public PetWindowTests()
     {
-        mServer.Start();
-        mRoot.AddComponent<Game>().ServerPort = mServer.Port;
-        Run(1);
         CityManager.Instance.BuildingDataList.Clear();
         CityManager.Instance.BuildingDataList.Add(new BuildingData {TypeId = 201, PetList = {10002}});
         CityManager.Instance.BuildingDataList.Add(new BuildingData {TypeId = 101, AreaId = 4});
@@ -35,11 +29,10 @@ public class PetWindowTests : IDisposable
         City.PetDetailData.PetId = mPet.ItemId;
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
         mListened.ForEach(type => EventDispatcher.Instance.RemoveEventListener(type, mEvents.Add));
-        UnityEngine.Object.Destroy(mRoot);
-        mServer.Stop();
+        base.Dispose();
     }
 
     private static CityDataModel City
