@@ -38,7 +38,20 @@ public static class Program
         Console.WriteLine("DrawLotteryPetEgg: State {0}, ErrorCode {1}; the server got {2} request(s)", draw.State, draw.ErrorCode, server.Requests.Length);
 
         OpenWindows(server);
+        CallScripts();
         server.Stop();
+    }
+
+    // Job 10: plays the script host, calling thunks of FastCallInit by index on the program's objects.
+    private static void CallScripts()
+    {
+        var item = new ItemIdDataModel();
+        FastCallInit.Call(14, item, new object[] {20001});
+        Console.WriteLine("Script: ItemIdDataModel.ItemId set to 20001 (_T14), read back {0} (_T239)", FastCallInit.Call(239, item, new object[0]));
+        var record = FastCallInit.Call(271, null, new object[] {101});
+        Console.WriteLine("Script: Table.GetBuilding(101) (_T271) is {0}, its Type (_T272) is {1}", ((DataTable.BuildingRecord) record).Name, FastCallInit.Call(272, record, new object[0]));
+        var building = (BuildingData) FastCallInit.Call(269, CityManager.Instance, new object[] {1});
+        Console.WriteLine("Script: CityManager.GetBuildingByAreaId(1) (_T269) is building {0}", building.TypeId);
     }
 
     // The city as the server's data would give it: a hatching house and a pet.

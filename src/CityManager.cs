@@ -25,6 +25,36 @@ public class CityManager
         return Pets.Find(pet => pet.ItemId == id);
     }
 
+    public BuildingData GetBuildingByAreaId(int areaId)
+    {
+        return BuildingDataList.Find(building => building.AreaId == areaId);
+    }
+
+    // The pets whose state (idle, on a mission, in a building) the filter lets through.
+    public List<BagItemDataModel> GetAllPetByFilter(PetListFileterType filter)
+    {
+        return Pets.FindAll(pet => IsInFilter(pet, filter));
+    }
+
+    public List<BagItemDataModel> GetAllPetByFilterItemId(PetListFileterType filter, int itemId)
+    {
+        return Pets.FindAll(pet => pet.ItemId == itemId && IsInFilter(pet, filter));
+    }
+
+    private static bool IsInFilter(BagItemDataModel pet, PetListFileterType filter)
+    {
+        var state = pet.Exdata[(int) BagItemDataModel.EX.eExPetState];
+        return (filter & (PetListFileterType) (1 << state)) != 0;
+    }
+
+    public static PetItemDataModel PetItem2DataModel(BagItemDataModel pet, PetItemDataModel data)
+    {
+        data.PetId = pet.ItemId;
+        data.ItemId = pet.ItemId;
+        data.State = pet.Exdata[(int) BagItemDataModel.EX.eExPetState];
+        return data;
+    }
+
     public void OperatePet(int petId, PetOperationType type, int param)
     {
         new OperatePetOutMessage(NetManager.Instance, petId, (int) type, param).SendMessage();

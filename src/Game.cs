@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using ClientDataModel;
 using DataTable;
+using Shared;
 using UnityEngine;
 
 public class Game : MonoBehaviour
@@ -10,6 +11,12 @@ public class Game : MonoBehaviour
 
     public string ServerAddress = "127.0.0.1";
     public int ServerPort = 18000;
+    public TimeSpan ServerTimeDiff;
+
+    public DateTime ServerTime
+    {
+        get { return DateTime.Now + ServerTimeDiff; }
+    }
 
     private void Awake()
     {
@@ -34,5 +41,6 @@ public class Game : MonoBehaviour
     private void Update()
     {
         NetManager.Instance.Update();
+        TimeManager.Instance.Update(ServerTime);
     }
 }

@@ -32,3 +32,45 @@ public enum BuildingFunctionType
 {
     HATCHING_CENTER = 3,
 }
+
+public enum BuildingType
+{
+}
+
+public enum MessageBoxType
+{
+    Ok,
+    OkCancel,
+}
+
+public enum eAttributeType
+{
+    Level = 0,
+    Strength = 1,
+    Agility = 2,
+    Intelligence = 3,
+    Endurance = 4,
+    PhyPowerMin = 5,
+    PhyPowerMax = 6,
+    MagPowerMin = 7,
+    MagPowerMax = 8,
+    AddPower = 9,
+    PhyArmor = 10,
+    MagArmor = 11,
+    DamageResistance = 12,
+    HpMax = 13,
+    MpMax = 14,
+    LuckyPro = 15,
+    LuckyDamage = 16,
+    ExcellentPro = 17,
+    ExcellentDamage = 18,
+    Hit = 19,
+    Dodge = 20,
+    DamageAddPro = 21,
+    DamageResPro = 22,
+    DamageReboundPro = 23,
+    IgnoreArmorPro = 24,
+    MoveSpeed = 25,
+    HitRecovery = 26,
+    AttrCount = 27,
+}

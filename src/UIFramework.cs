@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
 using ClientDataModel;
+using DataTable;
+using EventSystem;
 using UnityEngine;
 
 public class Singleton<T> where T : class, new()
@@ -14,17 +17,37 @@ public class Singleton<T> where T : class, new()
 
 public class UIConfig
 {
+    private static readonly Dictionary<string, UIConfig> sConfigs = new Dictionary<string, UIConfig>();
+
     public static readonly UIConfig CityUI = new UIConfig("CityUI");
     public static readonly UIConfig HatchingHouse = new UIConfig("HatchingHouse");
     public static readonly UIConfig PetFrameUI = new UIConfig("PetFrameUI");
     public static readonly UIConfig CustomShopFrame = new UIConfig("CustomShopFrame");
+    public static readonly UIConfig MessageBox = new UIConfig("MessageBox");
+    public static readonly UIConfig ItemInfoUI = new UIConfig("ItemInfoUI");
+    public static readonly UIConfig ItemInfoGetUI = new UIConfig("ItemInfoGetUI");
+    public static readonly UIConfig OperationList = new UIConfig("OperationList");
+    public static readonly UIConfig RechargeFrame = new UIConfig("RechargeFrame");
 
     private UIConfig(string name)
     {
         Name = name;
+        sConfigs[name] = this;
     }
 
     public string Name { get; private set; }
+
+    // The window of a row of the UI table.
+    public static UIConfig GetConfig(int uiId)
+    {
+        var record = Table.GetUI(uiId);
+        if (record == null)
+        {
+            return null;
+        }
+        UIConfig config;
+        return sConfigs.TryGetValue(record.Name, out config) ? config : new UIConfig(record.Name);
+    }
 }
 
 public class UIInitArguments
@@ -40,6 +63,46 @@ public class UIHatchingHouseArguments : UIInitArguments
 public class StoreArguments : UIInitArguments
 {
     public int Tab { get; set; }
+}
+
+public class UITabArguments : UIInitArguments
+{
+    public int Tab { get; set; }
+    public int Param1 { get; set; }
+    public int Param2 { get; set; }
+}
+
+public class MessageBoxArguments : UIInitArguments
+{
+    public MessageBoxType Type { get; set; }
+    public string Info { get; set; }
+    public string Title { get; set; }
+    public Action OkAction { get; set; }
+    public Action CancelAction { get; set; }
+    public bool IsSystemInfo { get; set; }
+    public bool IsModal { get; set; }
+}
+
+public class ItemInfoArguments : UIInitArguments
+{
+    public int ItemId { get; set; }
+    public int ShowType { get; set; }
+    public int Count { get; set; }
+}
+
+public class ItemInfoGetArguments : UIInitArguments
+{
+    public int ItemId { get; set; }
+}
+
+public class OperationListArguments : UIInitArguments
+{
+    public ulong CharacterId { get; set; }
+    public string CharacterName { get; set; }
+    public int Type { get; set; }
+    public int Level { get; set; }
+    public int Ladder { get; set; }
+    public int RoleId { get; set; }
 }
 
 public interface IControllerBase
@@ -76,6 +139,29 @@ public class UIManager
     {
         IControllerBase controller;
         return mControllers.TryGetValue(config, out controller) ? controller : null;
+    }
+
+    public void ShowMessage(MessageBoxType type, int dictId, string title, Action okAction, Action cancelAction,
+        bool isSystemInfo, bool isModal)
+    {
+        ShowMessage(type, GameUtils.GetDictionaryText(dictId), title, okAction, cancelAction, isSystemInfo, isModal);
+    }
+
+    // Opens the message box; its buttons call the actions.
+    public void ShowMessage(MessageBoxType type, string info, string title, Action okAction, Action cancelAction,
+        bool isSystemInfo, bool isModal)
+    {
+        var args = new MessageBoxArguments
+        {
+            Type = type,
+            Info = info,
+            Title = title,
+            OkAction = okAction,
+            CancelAction = cancelAction,
+            IsSystemInfo = isSystemInfo,
+            IsModal = isModal
+        };
+        EventDispatcher.Instance.DispatchEvent(new Show_UI_Event(UIConfig.MessageBox, args));
     }
 }
 

@@ -9,19 +9,23 @@ namespace ClientDataModel
         public PlayerDataModel()
         {
             Bags = new BagsDataModel();
+            Attributes = new AttributeDataModel();
+            QueueUpData = new QueueUpDataModel();
         }
 
         public BagsDataModel Bags { get; private set; }
+        public AttributeDataModel Attributes { get; private set; }
+        public QueueUpDataModel QueueUpData { get; private set; }
     }
 
     public class BagsDataModel
     {
         public BagsDataModel()
         {
-            Resources = new List<int>();
+            Resources = new ResourceDataModel();
         }
 
-        public List<int> Resources { get; private set; }
+        public ResourceDataModel Resources { get; private set; }
     }
 
     public class CityDataModel
@@ -60,8 +64,21 @@ namespace ClientDataModel
 
     public class PetItemDataModel
     {
+        public PetItemDataModel()
+        {
+            Skill = new PetSkillInfoDataModel();
+            BuffIconIdlist = new ReadonlyObjectList<BuffIcon>(3);
+        }
+
         public int PetId { get; set; }
         public bool IsSelect { get; set; }
+        public int ItemId { get; set; }
+        public int State { get; set; }
+        public bool Checked { get; set; }
+        public bool ShowCheck { get; set; }
+        public bool ShowMask { get; set; }
+        public PetSkillInfoDataModel Skill { get; private set; }
+        public ReadonlyObjectList<BuffIcon> BuffIconIdlist { get; private set; }
     }
 
     public class PetMissionDetailDataModel

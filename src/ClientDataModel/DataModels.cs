@@ -11,11 +11,11 @@ namespace ClientDataModel
 
         public BagItemDataModel()
         {
-            Exdata = new List<int>();
+            Exdata = new ExtraDataModel();
         }
 
         public int ItemId { get; set; }
-        public List<int> Exdata { get; private set; }
+        public ExtraDataModel Exdata { get; private set; }
     }
 
     public class ItemInfoDataModel
@@ -24,10 +24,17 @@ namespace ClientDataModel
 
     public class ElfItemDataModel
     {
+        public int ItemId { get; set; }
     }
 
     public class PetSkillInfoDataModel
     {
+        public PetSkillInfoDataModel()
+        {
+            SpecialSkills = new ReadonlyObjectList<PetSkillItemDataModel>(3);
+        }
+
+        public ReadonlyList<PetSkillItemDataModel> SpecialSkills { get; private set; }
     }
 
     public class SceneNpcDataModel

@@ -1,9 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 
 namespace ClientDataModel
 {
-    public class ReadonlyList<T> : IEnumerable<T>
+    public class ReadonlyList<T> : IEnumerable<T>, INotifyPropertyChanged
     {
         private readonly T[] mItems;
 
@@ -12,10 +13,17 @@ namespace ClientDataModel
             mItems = new T[size];
         }
 
+        public event PropertyChangedEventHandler PropertyChanged;
+
         public T this[int index]
         {
             get { return mItems[index]; }
-            set { mItems[index] = value; }
+            set
+            {
+                if (EqualityComparer<T>.Default.Equals(mItems[index], value)) return;
+                mItems[index] = value;
+                if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs(index.ToString()));
+            }
         }
 
         public int Count
@@ -31,6 +39,17 @@ namespace ClientDataModel
         IEnumerator IEnumerable.GetEnumerator()
         {
             return mItems.GetEnumerator();
+        }
+    }
+
+    public class ReadonlyObjectList<T> : ReadonlyList<T> where T : new()
+    {
+        public ReadonlyObjectList(int size) : base(size)
+        {
+            for (var i = 0; i < size; i++)
+            {
+                this[i] = new T();
+            }
         }
     }
 }

@@ -123,6 +123,22 @@ namespace DataContract {
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ItemsChangeData")]
+  public class ItemsChangeData : global::ProtoBuf.IExtensible {
+    public ItemsChangeData() {}
+    
+    private readonly global::System.Collections.Generic.Dictionary<int, ItemBaseData> _ItemsChange = new global::System.Collections.Generic.Dictionary<int, ItemBaseData>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"ItemsChange", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.Dictionary<int, ItemBaseData> ItemsChange {
+      get { return _ItemsChange; }
+    }
+  
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AllianceMemberSimpleData")]
   public class AllianceMemberSimpleData : global::ProtoBuf.IExtensible {
     public AllianceMemberSimpleData() {}

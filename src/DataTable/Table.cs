@@ -58,6 +58,7 @@ namespace DataTable
         }
 
         public static AchievementRecord GetAchievement(int id) { return Get<AchievementRecord>(id); }
+        public static ActorRecord GetActor(int id) { return Get<ActorRecord>(id); }
         public static AttrRefRecord GetAttrRef(int id) { return Get<AttrRefRecord>(id); }
         public static AuctionType1Record GetAuctionType1(int id) { return Get<AuctionType1Record>(id); }
         public static AuctionType2Record GetAuctionType2(int id) { return Get<AuctionType2Record>(id); }
@@ -70,6 +71,7 @@ namespace DataTable
         public static CityTalkRecord GetCityTalk(int id) { return Get<CityTalkRecord>(id); }
         public static ClientConfigRecord GetClientConfig(int id) { return Get<ClientConfigRecord>(id); }
         public static ColorBaseRecord GetColorBase(int id) { return Get<ColorBaseRecord>(id); }
+        public static ConditionTableRecord GetConditionTable(int id) { return Get<ConditionTableRecord>(id); }
         public static DailyActivityRecord GetDailyActivity(int id) { return Get<DailyActivityRecord>(id); }
         public static DictionaryRecord GetDictionary(int id) { return Get<DictionaryRecord>(id); }
         public static DynamicActivityRecord GetDynamicActivity(int id) { return Get<DynamicActivityRecord>(id); }
@@ -80,8 +82,11 @@ namespace DataTable
         public static EquipEnchantRecord GetEquipEnchant(int id) { return Get<EquipEnchantRecord>(id); }
         public static EquipRelateRecord GetEquipRelate(int id) { return Get<EquipRelateRecord>(id); }
         public static EquipTieRecord GetEquipTie(int id) { return Get<EquipTieRecord>(id); }
+        public static ExdataRecord GetExdata(int id) { return Get<ExdataRecord>(id); }
         public static FubenRecord GetFuben(int id) { return Get<FubenRecord>(id); }
         public static FubenLogicRecord GetFubenLogic(int id) { return Get<FubenLogicRecord>(id); }
+        public static GemRecord GetGem(int id) { return Get<GemRecord>(id); }
+        public static GemGroupRecord GetGemGroup(int id) { return Get<GemGroupRecord>(id); }
         public static GetMissionIconRecord GetGetMissionIcon(int id) { return Get<GetMissionIconRecord>(id); }
         public static GetMissionInfoRecord GetGetMissionInfo(int id) { return Get<GetMissionInfoRecord>(id); }
         public static GetMissionRewardRecord GetGetMissionReward(int id) { return Get<GetMissionRewardRecord>(id); }
@@ -90,10 +95,12 @@ namespace DataTable
         public static GuessingRoleRecord GetGuessingRole(int id) { return Get<GuessingRoleRecord>(id); }
         public static GuildBuffRecord GetGuildBuff(int id) { return Get<GuildBuffRecord>(id); }
         public static HomeSenceRecord GetHomeSence(int id) { return Get<HomeSenceRecord>(id); }
+        public static HonorRecord GetHonor(int id) { return Get<HonorRecord>(id); }
         public static ItemBaseRecord GetItemBase(int id) { return Get<ItemBaseRecord>(id); }
         public static ItemComposeRecord GetItemCompose(int id) { return Get<ItemComposeRecord>(id); }
         public static ItemGetInfoRecord GetItemGetInfo(int id) { return Get<ItemGetInfoRecord>(id); }
         public static ItemTypeRecord GetItemType(int id) { return Get<ItemTypeRecord>(id); }
+        public static LevelDataRecord GetLevelData(int id) { return Get<LevelDataRecord>(id); }
         public static LevelupTipsRecord GetLevelupTips(int id) { return Get<LevelupTipsRecord>(id); }
         public static MailRecord GetMail(int id) { return Get<MailRecord>(id); }
         public static MissionBaseRecord GetMissionBase(int id) { return Get<MissionBaseRecord>(id); }
@@ -105,9 +112,11 @@ namespace DataTable
         public static PetRecord GetPet(int id) { return Get<PetRecord>(id); }
         public static PetSkillRecord GetPetSkill(int id) { return Get<PetSkillRecord>(id); }
         public static PlotFubenRecord GetPlotFuben(int id) { return Get<PlotFubenRecord>(id); }
+        public static QueueRecord GetQueue(int id) { return Get<QueueRecord>(id); }
         public static RechargeRecord GetRecharge(int id) { return Get<RechargeRecord>(id); }
         public static RedPacketRecord GetRedPacket(int id) { return Get<RedPacketRecord>(id); }
         public static RewardInfoRecord GetRewardInfo(int id) { return Get<RewardInfoRecord>(id); }
+        public static SceneRecord GetScene(int id) { return Get<SceneRecord>(id); }
         public static SceneNpcRecord GetSceneNpc(int id) { return Get<SceneNpcRecord>(id); }
         public static ServiceRecord GetService(int id) { return Get<ServiceRecord>(id); }
         public static SkillRecord GetSkill(int id) { return Get<SkillRecord>(id); }
@@ -118,10 +127,13 @@ namespace DataTable
         public static StrongDataRecord GetStrongData(int id) { return Get<StrongDataRecord>(id); }
         public static StrongTypeRecord GetStrongType(int id) { return Get<StrongTypeRecord>(id); }
         public static TransmigrationRecord GetTransmigration(int id) { return Get<TransmigrationRecord>(id); }
+        public static UIRecord GetUI(int id) { return Get<UIRecord>(id); }
         public static TriggerAreaRecord GetTriggerArea(int id) { return Get<TriggerAreaRecord>(id); }
+        public static VIPRecord GetVIP(int id) { return Get<VIPRecord>(id); }
         public static WorldBOSSRecord GetWorldBOSS(int id) { return Get<WorldBOSSRecord>(id); }
 
         public static void ForeachAchievement(Func<AchievementRecord, bool> act) { Foreach(act); }
+        public static void ForeachArenaReward(Func<ArenaRewardRecord, bool> act) { Foreach(act); }
         public static void ForeachAuctionType1(Func<AuctionType1Record, bool> act) { Foreach(act); }
         public static void ForeachBuilding(Func<BuildingRecord, bool> act) { Foreach(act); }
         public static void ForeachBuildingService(Func<BuildingServiceRecord, bool> act) { Foreach(act); }
@@ -132,6 +144,7 @@ namespace DataTable
         public static void ForeachFace(Func<FaceRecord, bool> act) { Foreach(act); }
         public static void ForeachGift(Func<GiftRecord, bool> act) { Foreach(act); }
         public static void ForeachHomeSence(Func<HomeSenceRecord, bool> act) { Foreach(act); }
+        public static void ForeachHonor(Func<HonorRecord, bool> act) { Foreach(act); }
         public static void ForeachItemBase(Func<ItemBaseRecord, bool> act) { Foreach(act); }
         public static void ForeachItemCompose(Func<ItemComposeRecord, bool> act) { Foreach(act); }
         public static void ForeachItemGetInfo(Func<ItemGetInfoRecord, bool> act) { Foreach(act); }

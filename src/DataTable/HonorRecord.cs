@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+
+namespace DataTable
+{
+    public class HonorRecord : IRecord
+    {
+        public static string __TableName = "Honor.txt";
+        public int Id
+        {
+            get;
+            private set;
+        }
+
+        public int NeedHonor
+        {
+            get;
+            private set;
+        }
+
+        public int NextRank
+        {
+            get;
+            private set;
+        }
+
+        public void Init(string[] temp)
+        {
+            int index = 0;
+            try
+            {
+                Id = Table_Tamplet.Convert_Int(temp[index++]);
+                NeedHonor = Table_Tamplet.Convert_Int(temp[index++]);
+                NextRank = Table_Tamplet.Convert_Int(temp[index++]);
+            }
+            catch (Exception)
+            {
+                string vErrorMessage = string.Format("ERROR:Load table[{0}] id=[{1}] column=[{2}]", __TableName, temp[0], index);
+                Logger.Debug(vErrorMessage);
+                throw;
+            }
+        }
+
+        private static Dictionary<string, Func<IRecord, object>> mField = new Dictionary<string, Func<IRecord, object>>
+        {
+            {"Id", _this => ((HonorRecord)_this).Id},
+            {"NeedHonor", _this => ((HonorRecord)_this).NeedHonor},
+            {"NextRank", _this => ((HonorRecord)_this).NextRank},
+        };
+
+        public object GetField(string name)
+        {
+            return mField[name](this);
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using DataTable;
+using Shared;
+
+public static class Extension
+{
+    public static int ToInt(ClientConfigRecord tbConfig)
+    {
+        return tbConfig.Value.ToInt();
+    }
+
+    // The server sends a time as DateTime.ToBinary.
+    public static DateTime FromServerBinary(this long binary)
+    {
+        return DateTime.FromBinary(binary);
+    }
+}
+
+public static class SkillExtension
+{
+    // Type 1 grows by Param[1] a level from Param[0]; otherwise level n takes the n-th of Values (the last past the end).
+    public static int GetSkillUpgradingValue(SkillUpgradingRecord tbUpgrading, int level)
+    {
+        if (tbUpgrading.Type == 1)
+        {
+            return tbUpgrading.Param[0] + tbUpgrading.Param[1] * (level - 1);
+        }
+        var values = tbUpgrading.Values;
+        return values[Math.Max(0, Math.Min(level, values.Count) - 1)];
+    }
+}

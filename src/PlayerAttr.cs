@@ -1,0 +1,64 @@
+// The player's attributes as the server last sent them, and the free attribute points being tried on them.
+public class PlayerAttr
+{
+    private readonly int[] mData = new int[(int) eAttributeType.AttrCount];
+    private readonly int[] mTryPoint = new int[(int) eAttributeType.AttrCount];
+
+    public static PlayerAttr Instance
+    {
+        get { return Singleton<PlayerAttr>.Instance; }
+    }
+
+    public void SetDataValue(eAttributeType type, int value)
+    {
+        mData[(int) type] = value;
+    }
+
+    public void SetTryPoint(eAttributeType type, int point)
+    {
+        mTryPoint[(int) type] = point;
+    }
+
+    public int GetDataValue(eAttributeType type)
+    {
+        return mData[(int) type];
+    }
+
+    public int GetTryDataValue(eAttributeType type)
+    {
+        return mData[(int) type] + mTryPoint[(int) type];
+    }
+}
+
+// Spreads TotalPoint over Strength, Agility, Intelligence and Endurance in the proportion the player has of them
+// (evenly when none), the rest one each from Strength on, and tries them on PlayerAttr.
+public class AutoPiont
+{
+    public int TotalPoint { get; set; }
+
+    public void PointDistribution()
+    {
+        var attr = PlayerAttr.Instance;
+        var sum = 0L;
+        for (var type = eAttributeType.Strength; type <= eAttributeType.Endurance; type++)
+        {
+            sum += attr.GetDataValue(type);
+        }
+        var points = new int[4];
+        var left = TotalPoint;
+        for (var i = 0; i < 4; i++)
+        {
+            var have = attr.GetDataValue(eAttributeType.Strength + i);
+            points[i] = sum == 0 ? TotalPoint / 4 : (int) ((long) TotalPoint * have / sum);
+            left -= points[i];
+        }
+        for (var i = 0; i < left; i++)
+        {
+            points[i]++;
+        }
+        for (var i = 0; i < 4; i++)
+        {
+            attr.SetTryPoint(eAttributeType.Strength + i, points[i]);
+        }
+    }
+}
