@@ -30,6 +30,13 @@ public class CommandExecuter
         mCommands.Enqueue(command);
     }
 
+    // Drops the commands waiting and runs this one at once.
+    public void ExeCommand(BaseCommand command)
+    {
+        Stop();
+        PushCommand(command);
+    }
+
     public void Stop()
     {
         mCommands.Clear();

@@ -14,6 +14,11 @@ public static class Extension
     {
         return DateTime.FromBinary(binary);
     }
+
+    public static long ToServerBinary(DateTime time)
+    {
+        return time.ToBinary();
+    }
 }
 
 public static class SkillExtension
@@ -27,5 +32,12 @@ public static class SkillExtension
         }
         var values = tbUpgrading.Values;
         return values[Math.Max(0, Math.Min(level, values.Count) - 1)];
+    }
+
+    // The value grown to level by the SkillUpgrading row upgradingId names (none: the value as it is).
+    public static int ModifyByLevel(int value, int level, int upgradingId)
+    {
+        var tbUpgrading = Table.GetSkillUpgrading(upgradingId);
+        return tbUpgrading == null ? value : value + GetSkillUpgradingValue(tbUpgrading, level);
     }
 }

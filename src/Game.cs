@@ -12,10 +12,28 @@ public class Game : MonoBehaviour
     public string ServerAddress = "127.0.0.1";
     public int ServerPort = 18000;
     public TimeSpan ServerTimeDiff;
+    private DateTime mLoginTime = DateTime.Now;
 
     public DateTime ServerTime
     {
         get { return DateTime.Now + ServerTimeDiff; }
+    }
+
+    // Seconds since the player came into the game.
+    public int OnLineSeconds
+    {
+        get { return (int) (DateTime.Now - mLoginTime).TotalSeconds; }
+    }
+
+    // Leaves the game for the server list; reconnect joins the server again for the next login.
+    public void ExitToServerList(bool reconnect)
+    {
+        mLoginTime = DateTime.Now;
+        if (reconnect && !NetManager.Instance.Connected)
+        {
+            NetManager.Instance.Connect(ServerAddress, ServerPort);
+        }
+        EventSystem.EventDispatcher.Instance.DispatchEvent(new EventSystem.Show_UI_Event(UIConfig.ServerListUI));
     }
 
     private void Awake()

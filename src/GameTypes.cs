@@ -1,4 +1,4 @@
-// Enums and data the events carry.
+// Enums of the game and the small data they go with.
 public enum eExdataDefine
 {
 }
@@ -73,4 +73,49 @@ public enum eAttributeType
     MoveSpeed = 25,
     HitRecovery = 26,
     AttrCount = 27,
+}
+
+public enum FrameState
+{
+    Open,
+    Close,
+}
+
+public enum PetMissionOpt
+{
+    Start = 0,
+    Complete = 1,
+    Commit = 2,
+    Delete = 3,
+}
+
+public enum eRewardType
+{
+    OnLineReward,
+    LevelReward,
+    ContinuesLoginReward,
+    MonthCheckinReward,
+}
+
+// A mail in the mail list.
+public class MailCell
+{
+    public ulong Guid { get; set; }
+    public string Name { get; set; }
+    public long StartTime { get; set; }
+    public int State { get; set; }
+}
+
+// A face put into a chat message being written.
+public class AddFaceNode
+{
+    public int Type { get; set; }
+    public int FaceId { get; set; }
+}
+
+// An attribute that a talent adds, as the talent panel lists it.
+public class TalentAttr
+{
+    public int AttrId { get; set; }
+    public int Value { get; set; }
 }

@@ -1,7 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using ClientDataModel;
 using ClientService;
+using DataContract;
 using DataTable;
 using EventSystem;
+using Shared;
 using UnityEngine;
 
 public static class GameUtils
@@ -13,6 +18,17 @@ public static class GameUtils
     public static int FlySceneId = -1;
     public static Vector2 FlyPosition;
     public static Action<int> FlyCallback;
+
+    // The language of the texts.
+    public static int LanguageIndex;
+
+    // Scene positions go over the net as ints in hundredths.
+    private const int Precision = 100;
+    // The resource id of experience.
+    private const int ExpRes = 1;
+    // The bags of the worn equips follow one another from this id, one for each equip slot.
+    private const int EquipBagBegin = 7;
+    private const string ChineseDigits = "零一二三四五六七八九";
 
     public static string GetDictionaryText(int id)
     {
@@ -39,6 +55,374 @@ public static class GameUtils
     public static void ShowHintTip(int dictId)
     {
         EventDispatcher.Instance.DispatchEvent(new ShowUIHintBoard(dictId));
+    }
+
+    public static void ShowHintTip(string info)
+    {
+        EventDispatcher.Instance.DispatchEvent(new ShowUIHintBoard(info));
+    }
+
+    public static string GetTimeDiffString(TimeSpan span, bool showSecond)
+    {
+        return GetTimeDiffString((int) span.TotalSeconds, showSecond);
+    }
+
+    // The largest unit only: days, hours, minutes (seconds under a minute when showSecond).
+    public static string GetSimpleTimeDiffString(TimeSpan span, bool showSecond)
+    {
+        if (span.TotalDays >= 1)
+        {
+            return string.Format("{0}天", (int) span.TotalDays);
+        }
+        if (span.TotalHours >= 1)
+        {
+            return string.Format("{0}小时", (int) span.TotalHours);
+        }
+        if (span.TotalMinutes >= 1 || !showSecond)
+        {
+            return string.Format("{0}分钟", (int) span.TotalMinutes);
+        }
+        return string.Format("{0}秒", Math.Max(0, (int) span.TotalSeconds));
+    }
+
+    public static string GetSimpleTimeDiffString(DateTime time, bool showSecond)
+    {
+        return GetSimpleTimeDiffString(time - Game.Instance.ServerTime, showSecond);
+    }
+
+    // How long ago time was.
+    public static string GetLastTimeDiffString(DateTime time)
+    {
+        var span = Game.Instance.ServerTime - time;
+        if (span.TotalMinutes < 1)
+        {
+            return "刚刚";
+        }
+        return GetSimpleTimeDiffString(span, false) + "前";
+    }
+
+    public static string TimeStringHM(int hours, int minutes)
+    {
+        return string.Format("{0:D2}:{1:D2}", hours, minutes);
+    }
+
+    public static string TimeStringMS(int minutes, int seconds)
+    {
+        return string.Format("{0:D2}:{1:D2}", minutes, seconds);
+    }
+
+    public static string GetBigValueStr(int value)
+    {
+        if (value >= 100000000)
+        {
+            return string.Format("{0:0.#}亿", value / 100000000.0f);
+        }
+        if (value >= 10000)
+        {
+            return string.Format("{0:0.#}万", value / 10000.0f);
+        }
+        return value.ToString();
+    }
+
+    public static string NumEntoCh(int num)
+    {
+        if (num < 10)
+        {
+            return ChineseDigits[Math.Max(0, num)].ToString();
+        }
+        var tens = num / 10 == 1 ? string.Empty : NumEntoCh(num / 10);
+        return tens + "十" + (num % 10 == 0 ? string.Empty : NumEntoCh(num % 10));
+    }
+
+    public static float DividePrecision(int value)
+    {
+        return value / (float) Precision;
+    }
+
+    public static int MultiplyPrecision(float value)
+    {
+        return (int) (value * Precision);
+    }
+
+    public static Color GetTableColor(int id)
+    {
+        var record = Table.GetColorBase(id);
+        if (record == null)
+        {
+            return Color.white;
+        }
+        return new Color(record.Red / 255.0f, record.Green / 255.0f, record.Blue / 255.0f, record.Alpha / 255.0f);
+    }
+
+    // The NGUI mark that starts the color: [rrggbb].
+    public static string GetTableColorString(int id)
+    {
+        var record = Table.GetColorBase(id);
+        return record == null ? string.Empty : string.Format("[{0:x2}{1:x2}{2:x2}]", record.Red, record.Green, record.Blue);
+    }
+
+    // A text of the server: #dictId#arg#arg... formats the dictionary text with the args, anything else is as it is.
+    public static string ServerStringAnalysis(string text)
+    {
+        if (string.IsNullOrEmpty(text) || text[0] != '#')
+        {
+            return text;
+        }
+        var parts = text.Substring(1).Split('#');
+        return string.Format(GetDictionaryText(parts[0].ToInt()), parts.Skip(1).ToArray<object>());
+    }
+
+    public static bool ContainEmoji(string text)
+    {
+        foreach (var c in text)
+        {
+            if (char.IsSurrogate(c) || (c >= 0x2600 && c <= 0x27BF))
+            {
+                return true;
+            }
+        }
+        return false;
+    }
+
+    // Letters and digits only.
+    public static bool CheckLanguageName(string name)
+    {
+        return name.All(char.IsLetterOrDigit);
+    }
+
+    public static bool CheckSensitiveName(string name)
+    {
+        var found = false;
+        Table.ForeachNameSensitiveWords(record =>
+        {
+            found = !string.IsNullOrEmpty(record.Word) && name.Contains(record.Word);
+            return !found;
+        });
+        return found;
+    }
+
+    public static bool CheckName(string name)
+    {
+        return !string.IsNullOrEmpty(name) && !ContainEmoji(name) && CheckLanguageName(name) && !CheckSensitiveName(name);
+    }
+
+    // The sensitive words masked with stars.
+    public static string ConvertChatContent(string content)
+    {
+        Table.ForeachNameSensitiveWords(record =>
+        {
+            if (!string.IsNullOrEmpty(record.Word))
+            {
+                content = content.Replace(record.Word, new string('*', record.Word.Length));
+            }
+            return true;
+        });
+        return content;
+    }
+
+    public static void OnReceiveChatMsg(int type, ulong characterId, string name, ChatMessageContent content, string targetName)
+    {
+        var message = new ChatMessageDataModel
+        {
+            Type = type,
+            CharId = characterId,
+            Name = name,
+            Content = ConvertChatContent(content.Content),
+            SoundData = content.SoundData
+        };
+        EventDispatcher.Instance.DispatchEvent(new Event_PushMessage(message));
+    }
+
+    // The dynamic experience of a level: its DynamicExp times the ratio (ten-thousandths).
+    public static int CalculateExpByLevel(int ratio, int level)
+    {
+        var record = Table.GetLevelData(level);
+        return record == null ? 0 : (int) ((long) record.DynamicExp * ratio / 10000);
+    }
+
+    // A dungeon's reward count; its experience grows with the level when the dungeon says so.
+    public static int GetRewardCount(FubenRecord record, int itemId, int count, int level)
+    {
+        if (itemId == ExpRes && record.IsDynamicExp == 1)
+        {
+            return CalculateExpByLevel(record.DynamicExpRatio, level);
+        }
+        return count;
+    }
+
+    public static bool IsPromotion(StoreRecord record)
+    {
+        return record.Discount > 0;
+    }
+
+    public static int GetAllSkillTalentCount()
+    {
+        return Singleton<PlayerDataManager>.Instance.SkillTalents.Values.Sum();
+    }
+
+    // The attributes shown start from Strength (Level is not one of them).
+    public static int GetAttrIndex(int attrId)
+    {
+        return attrId - (int) eAttributeType.Strength;
+    }
+
+    public static string EquipAttrValueRefEx(int attrId, int value)
+    {
+        return AttributeValue(attrId, value, false);
+    }
+
+    // A base attribute grows with the enhance level by the percent its EquipEnchant row gives that level.
+    public static int GetBaseAttr(EquipBaseRecord record, int enchanceLevel, int attrId, int value)
+    {
+        var enchant = Table.GetEquipEnchant(attrId);
+        if (enchant == null || enchanceLevel <= 0)
+        {
+            return value;
+        }
+        var level = Math.Min(Math.Min(enchanceLevel, record.MaxLevel), enchant.Attr.Length - 1);
+        return value + value * enchant.Attr[level] / 100;
+    }
+
+    public static bool IsCanEquip(EquipBaseRecord record, int roleId)
+    {
+        return record.Occupation == -1 || record.Occupation == roleId;
+    }
+
+    // The worn-equip bag of the first slot the equip goes to (Part has a bit for each slot).
+    public static int GetEquipBagId(EquipBaseRecord record)
+    {
+        for (var type = eEquipType.Begin; type < eEquipType.Count; type++)
+        {
+            if (BitFlag.GetLow(record.Part, (int) type))
+            {
+                return EquipBagBegin + (int) type;
+            }
+        }
+        return -1;
+    }
+
+    // Equips inherit between items of one type.
+    public static bool CheckInheritType(ItemBaseRecord from, ItemBaseRecord to)
+    {
+        return from.Type == to.Type;
+    }
+
+    // Gives a new equip its random attribute value, between the row's min and max.
+    public static void EquipRandomAttribute(BagItemDataModel item)
+    {
+        var record = Table.GetEquipBase(item.ItemId);
+        if (record == null || record.RandomAttrCount <= 0)
+        {
+            return;
+        }
+        item.Exdata.Append = record.RandomValueMin + MyRandom.Random(record.RandomValueMax - record.RandomValueMin + 1);
+    }
+
+    // A pair of min/max attributes shows as one: the min in Value, the max in ValueEx.
+    public static void SetAttributeBase(ReadonlyObjectList<AttributeBaseDataModel> list, int index, int attrId, int value)
+    {
+        var attr = list[index];
+        attr.Type = GetBaseAttrIdElf(attrId);
+        if (attr.Type == attrId)
+        {
+            attr.Value = value;
+        }
+        else
+        {
+            attr.ValueEx = value;
+        }
+    }
+
+    public static void SetAttribute(ReadonlyObjectList<AttributeChangeDataModel> list, int index, int attrId, int value, int change)
+    {
+        var attr = list[index];
+        attr.Type = GetBaseAttrIdElf(attrId);
+        if (attr.Type == attrId)
+        {
+            attr.Value = value;
+            attr.Change = change;
+        }
+        else
+        {
+            attr.ValueEx = value;
+            attr.ChangeEx = change;
+        }
+    }
+
+    // A title item shows its row; its state is whether the player has the title's flag.
+    public static void TitleAddAttr(TitleItemDataModel item, NameTitleRecord record)
+    {
+        item.Id = record.Id;
+        item.State = record.FlagId != -1 && Singleton<PlayerDataManager>.Instance.GetFlag(record.FlagId) ? 1 : 0;
+    }
+
+    // The skills that the pets working in a building bring to it (those of its type the pets' ladder has opened).
+    public static void OnchangeBuildingPet(ReadonlyList<int> petIds, int buildingType, List<PetSkillRecord> skills)
+    {
+        skills.Clear();
+        foreach (var petId in petIds)
+        {
+            var pet = Table.GetPet(petId);
+            if (pet == null)
+            {
+                continue;
+            }
+            for (var i = 0; i < pet.Skill.Length; i++)
+            {
+                var skill = Table.GetPetSkill(pet.Skill[i]);
+                if (skill != null && pet.Ladder >= pet.ActiveLadder[i] && skill.MatchType == buildingType)
+                {
+                    skills.Add(skill);
+                }
+            }
+        }
+    }
+
+    // A skill book tells the skill it teaches.
+    public static void InitSkillBook(ItemInfoDataModel info)
+    {
+        var item = Table.GetItemBase(info.ItemData.ItemId);
+        var skill = item == null ? null : Table.GetSkill(item.Exdata[0]);
+        if (skill == null)
+        {
+            return;
+        }
+        info.Tips = skill.Desc;
+        info.IsTips = 1;
+    }
+
+    public static void UseItem(ItemInfoDataModel info)
+    {
+        UseItem(info.ItemData);
+    }
+
+    public static void UseItem(BagItemDataModel item)
+    {
+        EventDispatcher.Instance.DispatchEvent(new UseItemEvent(item));
+    }
+
+    public static void OnQuickRepair()
+    {
+        new RepairEquipOutMessage(NetManager.Instance, 0).SendMessage();
+    }
+
+    public static void ShowItemDataTip(BagItemDataModel item, eEquipBtnShow btnShow, int showType)
+    {
+        var args = new ItemInfoArguments
+        {
+            ItemId = item.ItemId,
+            ShowType = showType,
+            Count = item.Count,
+            ItemData = item,
+            BtnShow = btnShow
+        };
+        EventDispatcher.Instance.DispatchEvent(new Show_UI_Event(UIConfig.ItemInfoUI, args));
+    }
+
+    public static void ShowLimitGift(eLimitGiftType type, string info, int param1, int param2)
+    {
+        var args = new LimitGiftArguments {Type = type, Info = info, Param1 = param1, Param2 = param2};
+        EventDispatcher.Instance.DispatchEvent(new Show_UI_Event(UIConfig.LimitGiftFrame, args));
     }
 
     public static void ShowItemIdTip(int itemId, int showType, int count)

@@ -28,6 +28,11 @@ public class UIConfig
     public static readonly UIConfig ItemInfoGetUI = new UIConfig("ItemInfoGetUI");
     public static readonly UIConfig OperationList = new UIConfig("OperationList");
     public static readonly UIConfig RechargeFrame = new UIConfig("RechargeFrame");
+    public static readonly UIConfig MissionFrame = new UIConfig("MissionFrame");
+    public static readonly UIConfig ServerListUI = new UIConfig("ServerListUI");
+    public static readonly UIConfig LimitGiftFrame = new UIConfig("LimitGiftFrame");
+    public static readonly UIConfig PlayerInfoUI = new UIConfig("PlayerInfoUI");
+    public static readonly UIConfig GainItemHintUI = new UIConfig("GainItemHintUI");
 
     private UIConfig(string name)
     {
@@ -36,6 +41,13 @@ public class UIConfig
     }
 
     public string Name { get; private set; }
+
+    // Shown while its controller is open.
+    public bool Visible()
+    {
+        var controller = Singleton<UIManager>.Instance.GetController(this);
+        return controller != null && controller.State == FrameState.Open;
+    }
 
     // The window of a row of the UI table.
     public static UIConfig GetConfig(int uiId)
@@ -88,6 +100,8 @@ public class ItemInfoArguments : UIInitArguments
     public int ItemId { get; set; }
     public int ShowType { get; set; }
     public int Count { get; set; }
+    public ClientDataModel.BagItemDataModel ItemData { get; set; }
+    public eEquipBtnShow BtnShow { get; set; }
 }
 
 public class ItemInfoGetArguments : UIInitArguments
@@ -105,9 +119,51 @@ public class OperationListArguments : UIInitArguments
     public int RoleId { get; set; }
 }
 
+public class RedRnvelopeArguments : UIInitArguments
+{
+    public int Type { get; set; }
+    public int Id { get; set; }
+}
+
+public class StoneViewFrameArguments : UIInitArguments
+{
+    public Dictionary<int, int> Falgs { get; set; }
+    public DataContract.ItemsChangeData ChangeData { get; set; }
+}
+
+public class MissionFrameArguments : UIInitArguments
+{
+    public int MissionId { get; set; }
+    public int NpcId { get; set; }
+    public ulong NpcObjId { get; set; }
+}
+
+public class LimitGiftArguments : UIInitArguments
+{
+    public eLimitGiftType Type { get; set; }
+    public string Info { get; set; }
+    public int Param1 { get; set; }
+    public int Param2 { get; set; }
+}
+
+public class GainItemHintEntryArgs : UIInitArguments
+{
+    public ClientDataModel.GainItemHintEntry Entry { get; set; }
+}
+
+public class PlayerInfoArguments : UIInitArguments
+{
+    public DataContract.PlayerInfoMsg Info { get; set; }
+}
+
 public interface IControllerBase
 {
+    FrameState State { get; set; }
     object GetDataModel(string name);
+    object CallFromOtherClass(string name, object[] param);
+    void RefreshData(UIInitArguments data);
+    void OnShow();
+    void Close();
 }
 
 // Holds the data model of a window; the window asks UIManager for it.
@@ -116,13 +172,38 @@ public class DataModelController<T> : IControllerBase where T : new()
     public DataModelController()
     {
         DataModel = new T();
+        State = FrameState.Close;
     }
 
     public T DataModel { get; private set; }
+    public FrameState State { get; set; }
+    // What the window was last opened with.
+    public UIInitArguments Arguments { get; private set; }
 
     public object GetDataModel(string name)
     {
         return DataModel;
+    }
+
+    // A plain data holder answers no calls.
+    public object CallFromOtherClass(string name, object[] param)
+    {
+        return null;
+    }
+
+    public void RefreshData(UIInitArguments data)
+    {
+        Arguments = data;
+    }
+
+    public void OnShow()
+    {
+        State = FrameState.Open;
+    }
+
+    public void Close()
+    {
+        State = FrameState.Close;
     }
 }
 

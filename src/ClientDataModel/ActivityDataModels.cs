@@ -161,4 +161,79 @@ namespace ClientDataModel
         public int State { get; set; }
         public int TipState { get; set; }
     }
+
+    public class ActivityCompensateDataModel
+    {
+        public ActivityCompensateDataModel()
+        {
+            ItemList = new ObservableCollection<ActivityCompensateItemDataModel>();
+        }
+
+        public int ShowWitchConfirm { get; set; }
+        public ObservableCollection<ActivityCompensateItemDataModel> ItemList { get; set; }
+        public int IsEmpty { get; set; }
+        public ActivityCompensateItemDataModel SelectedItem { get; set; }
+    }
+
+    public class ActivityCompensateItemDataModel
+    {
+        public ActivityCompensateItemDataModel()
+        {
+            GetList = new ObservableCollection<ItemIconDataModel>();
+        }
+
+        public int Id { get; set; }
+        public int NeedGood { get; set; }
+        public int NeedDia { get; set; }
+        public int LeftCount { get; set; }
+        public ObservableCollection<ItemIconDataModel> GetList { get; set; }
+        public string Name { get; set; }
+    }
+
+    public class ActivityItemDataModel
+    {
+        public int Id { get; set; }
+        public string Desc { get; set; }
+        public string Score { get; set; }
+        public bool Done { get; set; }
+        public bool Doing { get; set; }
+        public string Progress { get; set; }
+    }
+
+    public class ActivityRewardDataModel
+    {
+        public ActivityRewardDataModel()
+        {
+            ActivityReward = new ObservableCollection<ActivityRewardItemDataModel>();
+            Activity = new ObservableCollection<ActivityItemDataModel>();
+        }
+
+        public ObservableCollection<ActivityRewardItemDataModel> ActivityReward { get; private set; }
+        public ObservableCollection<ActivityItemDataModel> Activity { get; set; }
+        public string ScoreLabel { get; set; }
+    }
+
+    public class ActivityRewardItemDataModel
+    {
+        public int Id { get; set; }
+        public string NeedScore { get; set; }
+        public ItemIconDataModel Item { get; set; }
+        public int HasGot { get; set; }
+        public bool CanGet { get; set; }
+    }
+
+    public class ContinuesLoginRewardDataModel
+    {
+        public ContinuesLoginRewardDataModel()
+        {
+            Rewards = new ReadonlyObjectList<ItemIconDataModel>(4);
+        }
+
+        public ReadonlyList<ItemIconDataModel> Rewards { get; private set; }
+        public int HasGot { get; set; }
+        public bool CanGet { get; set; }
+        public string Tip { get; set; }
+        public string Tip1 { get; set; }
+        public int Days { get; set; }
+    }
 }

@@ -97,6 +97,7 @@ namespace ClientDataModel
 
     public class TitleItemDataModel
     {
+        public int Id { get; set; }
         public bool IsSelect { get; set; }
         public int State { get; set; }
     }

@@ -6,6 +6,19 @@ namespace ClientDataModel
         public int Agility { get; set; }
         public int Intelligence { get; set; }
         public int Endurance { get; set; }
+        public int PhyPowerMin { get; set; }
+        public int PhyPowerMax { get; set; }
+        public int MagPowerMin { get; set; }
+        public int MagPowerMax { get; set; }
+        public int PhyArmor { get; set; }
+        public int MagArmor { get; set; }
+        public int HpMax { get; set; }
+        public int MpMax { get; set; }
+        public int Hit { get; set; }
+        public int Dodge { get; set; }
+        public int FightValue { get; set; }
+        public int Resurrection { get; set; }
+        public float HpPercent { get; set; }
     }
 
     public class AttributeBaseDataModel
@@ -13,6 +26,13 @@ namespace ClientDataModel
         public int Type { get; set; }
         public int Value { get; set; }
         public int ValueEx { get; set; }
+
+        public void Reset()
+        {
+            Type = 0;
+            Value = 0;
+            ValueEx = 0;
+        }
     }
 
     public class AttributeUIDataModel
@@ -49,5 +69,63 @@ namespace ClientDataModel
         public int MpMaxAdd { get; set; }
         public int HitAdd { get; set; }
         public int DodgeAdd { get; set; }
+        public string AgilityStr { get; set; }
+        public string IntelligenceStr { get; set; }
+        public string EnduranceStr { get; set; }
+        public string PhyPowerStr { get; set; }
+        public string MagPowerStr { get; set; }
+        public string PhyArmorStr { get; set; }
+        public string MagArmorStr { get; set; }
+        public string HpMaxStr { get; set; }
+        public string MpMaxStr { get; set; }
+        public string HitStr { get; set; }
+        public string DodgeStr { get; set; }
+    }
+
+    public class AttributeChangeDataModel
+    {
+        public int Type { get; set; }
+        public int Value { get; set; }
+        public int ValueEx { get; set; }
+        public int Change { get; set; }
+        public int ChangeEx { get; set; }
+
+        public void Reset()
+        {
+            Type = 0;
+            Value = 0;
+            ValueEx = 0;
+            Change = 0;
+            ChangeEx = 0;
+        }
+    }
+
+    public class AttributerRangeDataModel
+    {
+        public int Type { get; set; }
+        public int Value { get; set; }
+        public int MinValue { get; set; }
+        public int MaxValue { get; set; }
+        public int Change { get; set; }
+
+        public void Reset()
+        {
+            Type = 0;
+            Value = 0;
+            MinValue = 0;
+            MaxValue = 0;
+            Change = 0;
+        }
+    }
+
+    public class AttributeItemDataModel
+    {
+        public string AttrValue { get; set; }
+        public string AttrName { get; set; }
+    }
+
+    public class AttributeStringDataModel
+    {
+        public string LabelString { get; set; }
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using UnityEngine;
 
 namespace ClientDataModel
 {
@@ -11,11 +12,18 @@ namespace ClientDataModel
             Bags = new BagsDataModel();
             Attributes = new AttributeDataModel();
             QueueUpData = new QueueUpDataModel();
+            EquipList = new ReadonlyObjectList<BagItemDataModel>(12);
+            CharacterBase = new CharacterBaseDataModel();
+            SkillData = new SkillDataModel();
         }
 
         public BagsDataModel Bags { get; private set; }
         public AttributeDataModel Attributes { get; private set; }
         public QueueUpDataModel QueueUpData { get; private set; }
+        public ReadonlyObjectList<BagItemDataModel> EquipList { get; private set; }
+        public CharacterBaseDataModel CharacterBase { get; private set; }
+        public int DungeonState { get; set; }
+        public SkillDataModel SkillData { get; private set; }
     }
 
     public class BagsDataModel
@@ -23,9 +31,13 @@ namespace ClientDataModel
         public BagsDataModel()
         {
             Resources = new ResourceDataModel();
+            ItemWithSkillList = new ObservableCollection<ItemWithSkill>();
+            Bags = new Dictionary<int, BagBaseDataModel>();
         }
 
         public ResourceDataModel Resources { get; private set; }
+        public ObservableCollection<ItemWithSkill> ItemWithSkillList { get; private set; }
+        public Dictionary<int, BagBaseDataModel> Bags { get; private set; }
     }
 
     public class CityDataModel
@@ -36,12 +48,70 @@ namespace ClientDataModel
             WorkerPets = new ObservableCollection<PetItemDataModel>();
             PetMissionDetail = new PetMissionDetailDataModel();
             PetMission = new PetMissionDataModel();
+            BuildingMineInfo = new BuildingDetailDataModel();
+            BuildingSawmillInfo = new BuildingDetailDataModel();
+            BuildingHatchingInfo = new BuildingInfoHatchingDataModel();
+            FarmDetail = new FarmDetailDataModel();
+            DuelHallDetail = new DuelHallDetailDataModel();
+            BuildingWishInfo = new CityWishDataModel();
+            AstrologyInfo = new CityAstrologyDataModel();
+            BuildingSailingInfo = new CitySailingDataModel();
+            BuildingComposeInfo = new CityComposeDataModel();
+            CityHallInfo = new CityHallDataModel();
+            BuildingSmithyInfo = new CitySmithyDataModel();
+            BuildingTradingInfo = new CityTradingDataModel();
+            CityDebrisInfo = new CityDebrisDataModel();
+            WarHallInfo = new WarHallDetailDataModel();
+            EmoHuilang = new CityEMoHuiLangDataModel();
+            BuildingRequirement = new BuildingRequirementDataModel();
+            BuildingPets = new ObservableCollection<PetItemDataModel>();
+            CanBuildList = new ObservableCollection<BuildingInfoDataModel>();
+            PetData = new PetDataModel();
+            Buildings = new ObservableCollection<BuildingDataModel>();
         }
 
         public PetDetailDataModel PetDetailData { get; private set; }
         public ObservableCollection<PetItemDataModel> WorkerPets { get; set; }
         public PetMissionDetailDataModel PetMissionDetail { get; private set; }
         public PetMissionDataModel PetMission { get; private set; }
+        public bool IsInCity { get; set; }
+        public bool ShowPetSkills { get; set; }
+        public PetSkillInfoDataModel PetSkills { get; set; }
+        public int CurrentSelect { get; set; }
+        public BuildingDetailDataModel BuildingMineInfo { get; private set; }
+        public BuildingDetailDataModel BuildingSawmillInfo { get; private set; }
+        public BuildingInfoHatchingDataModel BuildingHatchingInfo { get; private set; }
+        public FarmDetailDataModel FarmDetail { get; private set; }
+        public DuelHallDetailDataModel DuelHallDetail { get; private set; }
+        public CityWishDataModel BuildingWishInfo { get; private set; }
+        public CityAstrologyDataModel AstrologyInfo { get; private set; }
+        public CitySailingDataModel BuildingSailingInfo { get; private set; }
+        public CityComposeDataModel BuildingComposeInfo { get; private set; }
+        public CityHallDataModel CityHallInfo { get; private set; }
+        public CitySmithyDataModel BuildingSmithyInfo { get; private set; }
+        public CityTradingDataModel BuildingTradingInfo { get; private set; }
+        public CityDebrisDataModel CityDebrisInfo { get; private set; }
+        public WarHallDetailDataModel WarHallInfo { get; private set; }
+        public bool ShowBuildingList { get; set; }
+        public CityEMoHuiLangDataModel EmoHuilang { get; private set; }
+        public BuildingRequirementDataModel BuildingRequirement { get; private set; }
+        public bool ShowBuildRequirement { get; set; }
+        public bool ShowBuildingPets { get; set; }
+        public int ResourceWood { get; set; }
+        public int ResourceMine { get; set; }
+        public ObservableCollection<PetItemDataModel> BuildingPets { get; set; }
+        public bool ShowBuildingInfo { get; set; }
+        public ObservableCollection<BuildingInfoDataModel> CanBuildList { get; set; }
+        public PetDataModel PetData { get; private set; }
+        public int RetrainItemId { get; set; }
+        public int RetrainItemCount { get; set; }
+        public bool ShowMissionDetail { get; set; }
+        public bool ShowTempMissionDetail { get; set; }
+        public bool ShowPetDetail { get; set; }
+        public int MainTab { get; set; }
+        public ObservableCollection<BuildingDataModel> Buildings { get; private set; }
+        public bool ShowBuildingIcon { get; set; }
+        public string BuildingTime { get; set; }
     }
 
     public class PetDetailDataModel : INotifyPropertyChanged
@@ -49,6 +119,17 @@ namespace ClientDataModel
         private int mPetId = -1;
 
         public event PropertyChangedEventHandler PropertyChanged;
+
+        public PetDetailDataModel()
+        {
+            SkillDetail = new PetSkillDetailDataModel();
+            Skill = new PetSkillInfoDataModel();
+            RecycleData = new PetSoulRecycleDataModel();
+            DrugList = new ReadonlyList<int>(4);
+            DrugcolorList = new ReadonlyList<Color>(4);
+            DrugTextcolorList = new ReadonlyList<Color>(4);
+            DrugNameList = new ReadonlyList<string>(4);
+        }
 
         public int PetId
         {
@@ -60,6 +141,34 @@ namespace ClientDataModel
                 if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("PetId"));
             }
         }
+
+        public PetSkillDetailDataModel SkillDetail { get; private set; }
+        public PetSkillInfoDataModel Skill { get; private set; }
+        public PetSoulRecycleDataModel RecycleData { get; private set; }
+        public int Level { get; set; }
+        public ReadonlyList<int> DrugList { get; private set; }
+        public ReadonlyList<Color> DrugcolorList { get; private set; }
+        public bool ShowDrugList { get; set; }
+        public int StarLevel { get; set; }
+        public int State { get; set; }
+        public string TypeName { get; set; }
+        public int HpMax { get; set; }
+        public string PhyPower { get; set; }
+        public string MagPower { get; set; }
+        public int PhyArmor { get; set; }
+        public int MagArmor { get; set; }
+        public int Exp { get; set; }
+        public int ExpMax { get; set; }
+        public string ExpString { get; set; }
+        public float ExpPercent { get; set; }
+        public int FragmentNum { get; set; }
+        public int FragmentNumMax { get; set; }
+        public string FragmentString { get; set; }
+        public float FragmentPercent { get; set; }
+        public int Power { get; set; }
+        public ReadonlyList<Color> DrugTextcolorList { get; private set; }
+        public ReadonlyList<string> DrugNameList { get; private set; }
+        public bool ShowAddExp { get; set; }
     }
 
     public class PetItemDataModel
@@ -79,6 +188,15 @@ namespace ClientDataModel
         public bool ShowMask { get; set; }
         public PetSkillInfoDataModel Skill { get; private set; }
         public ReadonlyObjectList<BuffIcon> BuffIconIdlist { get; private set; }
+        public int BagItemIndex { get; set; }
+        public bool SelectState { get; set; }
+        public int FightPoint { get; set; }
+        public int StarLevel { get; set; }
+        public bool CanCombine { get; set; }
+        public bool CanUpgrade { get; set; }
+        public int Type { get; set; }
+        public int Level { get; set; }
+        public string Desc { get; set; }
     }
 
     public class PetMissionDetailDataModel
@@ -86,9 +204,21 @@ namespace ClientDataModel
         public PetMissionDetailDataModel()
         {
             Pet = new List<int> {-1, -1, -1};
+            RewardItem = new ItemIdDataModel();
+            Condition = new ReadonlyObjectList<PetMissionDetailCondition>(3);
         }
 
         public List<int> Pet { get; private set; }
+        public string TodayMissionString { get; set; }
+        public int MissionId { get; set; }
+        public string MissionCountString { get; set; }
+        public string Name { get; set; }
+        public int NeedPetCount { get; set; }
+        public ItemIdDataModel RewardItem { get; private set; }
+        public string RewardExp { get; set; }
+        public ReadonlyObjectList<PetMissionDetailCondition> Condition { get; private set; }
+        public string NeedTime { get; set; }
+        public bool EnableStartBtn { get; set; }
     }
 
     public class PetMissionDataModel
@@ -99,12 +229,34 @@ namespace ClientDataModel
         }
 
         public ObservableCollection<PetMissionItemDataModel> Missions { get; set; }
+        public int Level { get; set; }
+        public float ExpProgress { get; set; }
+        public string Levelcount { get; set; }
+        public int FinishedMissionsCount { get; set; }
     }
 
     public class PetMissionItemDataModel
     {
+        public PetMissionItemDataModel()
+        {
+            Pet = new List<int>();
+            RewardItem = new ItemIdDataModel();
+        }
+
         public int MissionId { get; set; }
         public int State { get; set; }
+        public string RemainTimeString { get; set; }
+        public int StarLevel { get; set; }
+        public string Name { get; set; }
+        public int Type { get; set; }
+        public int Quality { get; set; }
+        public int IconId { get; set; }
+        public bool ShowMask { get; set; }
+        public bool ShowPetIcon { get; set; }
+        public List<int> Pet { get; private set; }
+        public float StarFillAmount { get; set; }
+        public ItemIdDataModel RewardItem { get; private set; }
+        public int RewardExp { get; set; }
     }
 
     public class HatchingHouseDataModel
@@ -112,9 +264,15 @@ namespace ClientDataModel
         public HatchingHouseDataModel()
         {
             PetModelData = new PetModelDataModel();
+            HathingRoomList = new ObservableCollection<HatchingDataModel>();
+            EggList = new ObservableCollection<EggCellDataModel>();
         }
 
         public PetModelDataModel PetModelData { get; private set; }
+        public ObservableCollection<HatchingDataModel> HathingRoomList { get; private set; }
+        public ObservableCollection<EggCellDataModel> EggList { get; set; }
+        public bool ShowEggList { get; set; }
+        public string Speedup { get; set; }
     }
 
     public class PetModelDataModel : INotifyPropertyChanged
@@ -122,6 +280,12 @@ namespace ClientDataModel
         private int mCharacterId = -1;
 
         public event PropertyChangedEventHandler PropertyChanged;
+
+        public PetModelDataModel()
+        {
+            StarLevel = new StarLevelDataModel();
+            PetPieceItem = new ItemIdDataModel();
+        }
 
         public int CharacterId
         {
@@ -133,5 +297,79 @@ namespace ClientDataModel
                 if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("CharacterId"));
             }
         }
+
+        public int PetId { get; set; }
+        public bool Show { get; set; }
+        public bool ShowTip { get; set; }
+        public StarLevelDataModel StarLevel { get; private set; }
+        public string Info { get; set; }
+        public ItemIdDataModel PetPieceItem { get; private set; }
+    }
+
+    public class PetDataModel
+    {
+        public PetDataModel()
+        {
+            Pets = new ObservableCollection<PetItemDataModel>();
+            TempPets = new ObservableCollection<PetItemDataModel>();
+        }
+
+        public ObservableCollection<PetItemDataModel> Pets { get; set; }
+        public int DisplayType { get; set; }
+        public ObservableCollection<PetItemDataModel> TempPets { get; set; }
+        public string PetNumTitle { get; set; }
+    }
+
+    public class PetMissionDetailCondition
+    {
+        public bool Show { get; set; }
+        public string Condition { get; set; }
+        public bool Active { get; set; }
+        public string Param { get; set; }
+        public string DeductTimePercent { get; set; }
+        public int Icon { get; set; }
+    }
+
+    public class PetSkillDetailDataModel
+    {
+        public int SkillId { get; set; }
+        public string Name { get; set; }
+        public string Desc { get; set; }
+        public string Info { get; set; }
+    }
+
+    public class PetSoulRecycleDataModel
+    {
+        public PetSoulRecycleDataModel()
+        {
+            FragmentItem = new ItemIdDataModel();
+            Item = new BagItemDataModel();
+        }
+
+        public int TotalCount { get; set; }
+        public ItemIdDataModel FragmentItem { get; private set; }
+        public int Rate { get; set; }
+        public BagItemDataModel Item { get; private set; }
+        public int SellCount { get; set; }
+        public int ItemCount { get; set; }
+    }
+
+    public class StarLevelDataModel
+    {
+        public int StarLevel { get; set; }
+    }
+
+    public class WarHallDetailDataModel
+    {
+        public WarHallDetailDataModel()
+        {
+            PetId = new ReadonlyList<int>(5);
+        }
+
+        public bool Show { get; set; }
+        public int MaxPetNumber { get; set; }
+        public ReadonlyList<int> PetId { get; private set; }
+        public int BuildingId { get; set; }
+        public bool ShowPet { get; set; }
     }
 }

@@ -264,9 +264,9 @@ namespace DataContract {
       set { _AutoAgree = value; }
     }
 
-    private readonly global::System.Collections.Generic.List<AllianceMemberSimpleData> _Members = new global::System.Collections.Generic.List<AllianceMemberSimpleData>();
+    private readonly global::System.Collections.Generic.List<AllianceMemberData> _Members = new global::System.Collections.Generic.List<AllianceMemberData>();
     [global::ProtoBuf.ProtoMember(10, Name=@"Members", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<AllianceMemberSimpleData> Members {
+    public global::System.Collections.Generic.List<AllianceMemberData> Members {
       get { return _Members; }
     }
   

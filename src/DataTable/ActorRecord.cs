@@ -12,12 +12,19 @@ namespace DataTable
             private set;
         }
 
+        public int Sex
+        {
+            get;
+            private set;
+        }
+
         public void Init(string[] temp)
         {
             int index = 0;
             try
             {
                 Id = Table_Tamplet.Convert_Int(temp[index++]);
+                Sex = Table_Tamplet.Convert_Int(temp[index++]);
             }
             catch (Exception)
             {
@@ -30,6 +37,7 @@ namespace DataTable
         private static Dictionary<string, Func<IRecord, object>> mField = new Dictionary<string, Func<IRecord, object>>
         {
             {"Id", _this => ((ActorRecord)_this).Id},
+            {"Sex", _this => ((ActorRecord)_this).Sex},
         };
 
         public object GetField(string name)

@@ -18,6 +18,18 @@ namespace DataTable
             private set;
         }
 
+        public int CountLimit
+        {
+            get;
+            private set;
+        }
+
+        public int AppType
+        {
+            get;
+            private set;
+        }
+
         public void Init(string[] temp)
         {
             int index = 0;
@@ -25,6 +37,8 @@ namespace DataTable
             {
                 Id = Table_Tamplet.Convert_Int(temp[index++]);
                 Param = Table_Tamplet.Convert_Int(temp[index++]);
+                CountLimit = Table_Tamplet.Convert_Int(temp[index++]);
+                AppType = Table_Tamplet.Convert_Int(temp[index++]);
             }
             catch (Exception)
             {
@@ -38,6 +52,8 @@ namespace DataTable
         {
             {"Id", _this => ((QueueRecord)_this).Id},
             {"Param", _this => ((QueueRecord)_this).Param},
+            {"CountLimit", _this => ((QueueRecord)_this).CountLimit},
+            {"AppType", _this => ((QueueRecord)_this).AppType},
         };
 
         public object GetField(string name)

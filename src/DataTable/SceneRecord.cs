@@ -54,6 +54,30 @@ namespace DataTable
             private set;
         }
 
+        public int TerrainHeightMapWidth
+        {
+            get;
+            private set;
+        }
+
+        public int TerrainHeightMapLength
+        {
+            get;
+            private set;
+        }
+
+        public int ShowNameIcon
+        {
+            get;
+            private set;
+        }
+
+        public int ConsumeMoney
+        {
+            get;
+            private set;
+        }
+
         public void Init(string[] temp)
         {
             int index = 0;
@@ -67,6 +91,10 @@ namespace DataTable
                 LevelLimit = Table_Tamplet.Convert_Int(temp[index++]);
                 Entry_x = Table_Tamplet.Convert_Float(temp[index++]);
                 Entry_z = Table_Tamplet.Convert_Float(temp[index++]);
+                TerrainHeightMapWidth = Table_Tamplet.Convert_Int(temp[index++]);
+                TerrainHeightMapLength = Table_Tamplet.Convert_Int(temp[index++]);
+                ShowNameIcon = Table_Tamplet.Convert_Int(temp[index++]);
+                ConsumeMoney = Table_Tamplet.Convert_Int(temp[index++]);
             }
             catch (Exception)
             {
@@ -86,6 +114,10 @@ namespace DataTable
             {"LevelLimit", _this => ((SceneRecord)_this).LevelLimit},
             {"Entry_x", _this => ((SceneRecord)_this).Entry_x},
             {"Entry_z", _this => ((SceneRecord)_this).Entry_z},
+            {"TerrainHeightMapWidth", _this => ((SceneRecord)_this).TerrainHeightMapWidth},
+            {"TerrainHeightMapLength", _this => ((SceneRecord)_this).TerrainHeightMapLength},
+            {"ShowNameIcon", _this => ((SceneRecord)_this).ShowNameIcon},
+            {"ConsumeMoney", _this => ((SceneRecord)_this).ConsumeMoney},
         };
 
         public object GetField(string name)

@@ -42,6 +42,78 @@ namespace DataTable
             private set;
         }
 
+        public int NeedVipExp
+        {
+            get;
+            private set;
+        }
+
+        public string Desc
+        {
+            get;
+            private set;
+        }
+
+        public int Repair
+        {
+            get;
+            private set;
+        }
+
+        public int Depot
+        {
+            get;
+            private set;
+        }
+
+        public int EnhanceRatio
+        {
+            get;
+            private set;
+        }
+
+        public int FarmAddRefleshCount
+        {
+            get;
+            private set;
+        }
+
+        public int PlotFubenResetCount
+        {
+            get;
+            private set;
+        }
+
+        public int SailScanCount
+        {
+            get;
+            private set;
+        }
+
+        public int AreaLimitTrans
+        {
+            get;
+            private set;
+        }
+
+        public int ClampTowerCount
+        {
+            get;
+            private set;
+        }
+
+        public int Muse2Reward
+        {
+            get;
+            private set;
+        }
+
+        public int Muse4Reward
+        {
+            get;
+            private set;
+        }
+
         public void Init(string[] temp)
         {
             int index = 0;
@@ -53,6 +125,18 @@ namespace DataTable
                 BloodBuyCount = Table_Tamplet.Convert_Int(temp[index++]);
                 StatueAddCount = Table_Tamplet.Convert_Int(temp[index++]);
                 SceneBossTrans = Table_Tamplet.Convert_Int(temp[index++]);
+                NeedVipExp = Table_Tamplet.Convert_Int(temp[index++]);
+                Desc = Table_Tamplet.Convert_String(temp[index++]);
+                Repair = Table_Tamplet.Convert_Int(temp[index++]);
+                Depot = Table_Tamplet.Convert_Int(temp[index++]);
+                EnhanceRatio = Table_Tamplet.Convert_Int(temp[index++]);
+                FarmAddRefleshCount = Table_Tamplet.Convert_Int(temp[index++]);
+                PlotFubenResetCount = Table_Tamplet.Convert_Int(temp[index++]);
+                SailScanCount = Table_Tamplet.Convert_Int(temp[index++]);
+                AreaLimitTrans = Table_Tamplet.Convert_Int(temp[index++]);
+                ClampTowerCount = Table_Tamplet.Convert_Int(temp[index++]);
+                Muse2Reward = Table_Tamplet.Convert_Int(temp[index++]);
+                Muse4Reward = Table_Tamplet.Convert_Int(temp[index++]);
             }
             catch (Exception)
             {
@@ -70,6 +154,18 @@ namespace DataTable
             {"BloodBuyCount", _this => ((VIPRecord)_this).BloodBuyCount},
             {"StatueAddCount", _this => ((VIPRecord)_this).StatueAddCount},
             {"SceneBossTrans", _this => ((VIPRecord)_this).SceneBossTrans},
+            {"NeedVipExp", _this => ((VIPRecord)_this).NeedVipExp},
+            {"Desc", _this => ((VIPRecord)_this).Desc},
+            {"Repair", _this => ((VIPRecord)_this).Repair},
+            {"Depot", _this => ((VIPRecord)_this).Depot},
+            {"EnhanceRatio", _this => ((VIPRecord)_this).EnhanceRatio},
+            {"FarmAddRefleshCount", _this => ((VIPRecord)_this).FarmAddRefleshCount},
+            {"PlotFubenResetCount", _this => ((VIPRecord)_this).PlotFubenResetCount},
+            {"SailScanCount", _this => ((VIPRecord)_this).SailScanCount},
+            {"AreaLimitTrans", _this => ((VIPRecord)_this).AreaLimitTrans},
+            {"ClampTowerCount", _this => ((VIPRecord)_this).ClampTowerCount},
+            {"Muse2Reward", _this => ((VIPRecord)_this).Muse2Reward},
+            {"Muse4Reward", _this => ((VIPRecord)_this).Muse4Reward},
         };
 
         public object GetField(string name)

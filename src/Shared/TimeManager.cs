@@ -36,6 +36,18 @@ namespace Shared
             mTriggers.Remove(trigger as Trigger);
         }
 
+        public void ChangeTime(object trigger, DateTime time, int interval = 0, [CallerFilePath] string file = "",
+            [CallerMemberName] string member = "", [CallerLineNumber] int line = 0)
+        {
+            var t = trigger as Trigger;
+            if (t == null)
+            {
+                return;
+            }
+            t.Time = time;
+            t.Interval = interval;
+        }
+
         public void Update(DateTime now)
         {
             foreach (var trigger in mTriggers.ToArray())

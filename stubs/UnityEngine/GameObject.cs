@@ -25,6 +25,17 @@ namespace UnityEngine
 
         public Transform transform { get; private set; }
 
+        public GameObject gameObject
+        {
+            get { return this; }
+        }
+
+        public bool active
+        {
+            get { return activeSelf; }
+            set { SetActive(value); }
+        }
+
         public bool activeSelf
         {
             get { return mActive; }
@@ -104,6 +115,26 @@ namespace UnityEngine
         {
             get { return mParent == null ? localPosition : mParent.position + localPosition; }
             set { localPosition = mParent == null ? value : value - mParent.position; }
+        }
+
+        // The rotation in degrees about z, then x, then y, each from 0 up to 360, as Unity reads it.
+        public Vector3 eulerAngles
+        {
+            get
+            {
+                var q = rotation;
+                var sx = Math.Max(-1f, Math.Min(1f, 2 * (q.w * q.x - q.y * q.z)));
+                var x = Math.Asin(sx);
+                var y = Math.Atan2(2 * (q.w * q.y + q.x * q.z), 1 - 2 * (q.x * q.x + q.y * q.y));
+                var z = Math.Atan2(2 * (q.w * q.z + q.x * q.y), 1 - 2 * (q.x * q.x + q.z * q.z));
+                return new Vector3(Degrees(x), Degrees(y), Degrees(z));
+            }
+        }
+
+        private static float Degrees(double radians)
+        {
+            var d = (float) (radians * 180 / Math.PI);
+            return d < 0 ? d + 360 : d;
         }
 
         public Transform parent

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (not served): Vector2, Vector3 and Quaternion, with the math the callers use.
+// Stand-in for the Unity engine (not served): Vector2, Vector3, Quaternion, Color, Mathf and Random, with the math the callers use.
 using System;
 
 namespace UnityEngine
@@ -41,6 +41,21 @@ namespace UnityEngine
         public static Vector3 back
         {
             get { return new Vector3(0, 0, -1); }
+        }
+
+        public float sqrMagnitude
+        {
+            get { return x * x + y * y + z * z; }
+        }
+
+        public float magnitude
+        {
+            get { return (float) Math.Sqrt(sqrMagnitude); }
+        }
+
+        public Vector3 normalized
+        {
+            get { return Normalized(); }
         }
 
         public static Vector3 operator +(Vector3 a, Vector3 b)
@@ -120,6 +135,87 @@ namespace UnityEngine
             var u = new Vector3(q.x, q.y, q.z);
             var t = Vector3.Cross(u, v) * 2;
             return v + t * q.w + Vector3.Cross(u, t);
+        }
+    }
+
+    public struct Color
+    {
+        public float r;
+        public float g;
+        public float b;
+        public float a;
+
+        public Color(float r, float g, float b, float a = 1f)
+        {
+            this.r = r;
+            this.g = g;
+            this.b = b;
+            this.a = a;
+        }
+
+        public static Color white
+        {
+            get { return new Color(1f, 1f, 1f); }
+        }
+
+        public static bool operator ==(Color lhs, Color rhs)
+        {
+            return lhs.r == rhs.r && lhs.g == rhs.g && lhs.b == rhs.b && lhs.a == rhs.a;
+        }
+
+        public static bool operator !=(Color lhs, Color rhs)
+        {
+            return !(lhs == rhs);
+        }
+
+        public override bool Equals(object other)
+        {
+            return other is Color && this == (Color) other;
+        }
+
+        public override int GetHashCode()
+        {
+            return r.GetHashCode() ^ (g.GetHashCode() << 2) ^ (b.GetHashCode() >> 2) ^ (a.GetHashCode() >> 1);
+        }
+    }
+
+    public static class Mathf
+    {
+        public static float Sin(float f)
+        {
+            return (float) Math.Sin(f);
+        }
+
+        public static float Cos(float f)
+        {
+            return (float) Math.Cos(f);
+        }
+
+        public static int Min(int a, int b)
+        {
+            return a < b ? a : b;
+        }
+
+        public static float Max(float a, float b)
+        {
+            return a > b ? a : b;
+        }
+
+        // Halves round to the even number, as in Unity.
+        public static float Round(float f)
+        {
+            return (float) Math.Round(f);
+        }
+    }
+
+    public static class Random
+    {
+        private static readonly System.Random sRandom = new System.Random();
+
+        // From min up to max, max not included.
+        public static int Range(int min, int max)
+        {
+            return max <= min ? min : sRandom.Next(min, max);
         }
     }
 }

@@ -1,5 +1,17 @@
 // Stand-in for the scene and its objects (the scene, the models and their movement are the engine's work):
 // plain holders that keep what they are told, with the members the scripts call.
+using System.Collections.Generic;
+using ClientDataModel;
+using DataTable;
+using UnityEngine;
+
+public enum ObjType
+{
+    Invalid,
+    Character,
+    MyPlayer,
+}
+
 public class ObjBase
 {
     private readonly ulong mObjId;
@@ -7,40 +19,169 @@ public class ObjBase
     public ObjBase(ulong objId)
     {
         mObjId = objId;
+        ObjTransform = new GameObject("Obj" + objId).transform;
+    }
+
+    public Transform ObjTransform { get; private set; }
+
+    public Vector3 Position
+    {
+        get { return ObjTransform.position; }
     }
 
     public ulong GetObjId()
     {
         return mObjId;
     }
+
+    public virtual ObjType GetObjType()
+    {
+        return ObjType.Invalid;
+    }
 }
 
-public class ObjMyPlayer : ObjBase
+public class ObjCharacter : ObjBase
+{
+    public ObjCharacter(ulong objId) : base(objId)
+    {
+        CharacterBaseData = new CharacterBaseDataModel();
+    }
+
+    public CharacterBaseDataModel CharacterBaseData { get; private set; }
+    public string Name { get; set; }
+    public int Camp { get; set; }
+    public Vector3 TargetPos { get; private set; }
+
+    public int Reborn
+    {
+        get { return CharacterBaseData.Reborn; }
+    }
+
+    public int RoleId
+    {
+        get { return CharacterBaseData.RoleId; }
+    }
+
+    public override ObjType GetObjType()
+    {
+        return ObjType.Character;
+    }
+
+    public int GetLevel()
+    {
+        return CharacterBaseData.Level;
+    }
+
+    public int GetCamp()
+    {
+        return Camp;
+    }
+
+    // The engine walks the model there; here the character keeps where it was sent.
+    public bool MoveTo(Vector3 position, float offset)
+    {
+        TargetPos = position;
+        return true;
+    }
+}
+
+public class ObjMyPlayer : ObjCharacter
 {
     private bool mAutoCombat;
+    private List<int> mAutoCombatSkills;
+    private int mFollowElf;
 
     public ObjMyPlayer(ulong objId) : base(objId)
     {
+    }
+
+    public override ObjType GetObjType()
+    {
+        return ObjType.MyPlayer;
+    }
+
+    public void EnterAutoCombat(List<int> skills, bool force)
+    {
+        mAutoCombatSkills = skills;
+        mAutoCombat = true;
     }
 
     public void LeaveAutoCombat()
     {
         mAutoCombat = false;
     }
+
+    public bool IsAutoFight()
+    {
+        return mAutoCombat;
+    }
+
+    public void RefresElfFollow(int elfId)
+    {
+        mFollowElf = elfId;
+    }
+
+    // The corners of the way to target, the last one stopping offset short of it.
+    public List<Vector3> CalculatePath(Vector3 target, float offset)
+    {
+        var path = new NavMeshPath();
+        var corners = new List<Vector3>();
+        if (!NavMesh.CalculatePath(Position, target, -1, path))
+        {
+            return corners;
+        }
+        corners.AddRange(path.corners);
+        if (corners.Count > 1 && offset > 0)
+        {
+            var last = corners[corners.Count - 1];
+            var way = last - corners[corners.Count - 2];
+            corners[corners.Count - 1] = way.magnitude <= offset ? corners[corners.Count - 2] : last - way.normalized * offset;
+        }
+        return corners;
+    }
 }
 
 public class ObjManager
 {
+    private List<RararCharDataModel> mRadarChars;
+    private float mRadarScale;
+
     public ObjMyPlayer MyPlayer { get; set; }
+
+    // The scene's other characters are the engine's; here only the player is found.
+    public ObjCharacter FindCharacterById(ulong objId)
+    {
+        return MyPlayer != null && MyPlayer.GetObjId() == objId ? MyPlayer : null;
+    }
+
+    public void UpdateRadarMapLoction(List<RararCharDataModel> chars, float scale)
+    {
+        mRadarChars = chars;
+        mRadarScale = scale;
+    }
 }
 
 public class Scene
 {
     public int SceneTypeId { get; set; }
+
+    // A scene that belongs to a dungeon (FubenId is -1 for none).
+    public static bool IsDungeon(SceneRecord tbScene)
+    {
+        return tbScene != null && tbScene.FubenId != -1;
+    }
+
+    // A dungeon's own copy of a scene, not a public one.
+    public static bool IsInFuben(SceneRecord tbScene)
+    {
+        return IsDungeon(tbScene) && tbScene.IsPublic == 0;
+    }
 }
 
 public class GameControl
 {
+    public ObjCharacter TargetObj { get; set; }
+
     // A command that takes the player to (x, y) of the scene, stopping within offset of it.
     public static BaseCommand GoToCommand(int sceneId, float x, float y, float offset)
     {

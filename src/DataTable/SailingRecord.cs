@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+
+namespace DataTable
+{
+    public class SailingRecord : IRecord
+    {
+        public static string __TableName = "Sailing.txt";
+        public int Id
+        {
+            get;
+            private set;
+        }
+
+        public int Distance
+        {
+            get;
+            private set;
+        }
+
+        public int distanceParam
+        {
+            get;
+            private set;
+        }
+
+        public void Init(string[] temp)
+        {
+            int index = 0;
+            try
+            {
+                Id = Table_Tamplet.Convert_Int(temp[index++]);
+                Distance = Table_Tamplet.Convert_Int(temp[index++]);
+                distanceParam = Table_Tamplet.Convert_Int(temp[index++]);
+            }
+            catch (Exception)
+            {
+                string vErrorMessage = string.Format("ERROR:Load table[{0}] id=[{1}] column=[{2}]", __TableName, temp[0], index);
+                Logger.Debug(vErrorMessage);
+                throw;
+            }
+        }
+
+        private static Dictionary<string, Func<IRecord, object>> mField = new Dictionary<string, Func<IRecord, object>>
+        {
+            {"Id", _this => ((SailingRecord)_this).Id},
+            {"Distance", _this => ((SailingRecord)_this).Distance},
+            {"distanceParam", _this => ((SailingRecord)_this).distanceParam},
+        };
+
+        public object GetField(string name)
+        {
+            return mField[name](this);
+        }
+    }
+}
