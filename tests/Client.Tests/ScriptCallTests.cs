@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using ClientDataModel;
 using DataContract;
 using DataTable;
@@ -6,19 +7,61 @@ using Xunit;
 // The script host's calls through FastCallInit.Call, on the program's own objects.
 public class ScriptCallTests : GameTests
 {
+    private static object Call(int index, object target, params object[] param)
+    {
+        return FastCallInit.Call(index, target, param);
+    }
+
     [Fact]
     public void ThunksReachTheProgramsObjects()
     {
         var item = new ItemIdDataModel();
-        Assert.Null(FastCallInit.Call(14, item, new object[] {20001}));
-        Assert.Equal(20001, FastCallInit.Call(239, item, new object[0]));
+        Assert.Null(Call(14, item, 20001));
+        Assert.Equal(20001, Call(239, item));
 
-        var record = FastCallInit.Call(271, null, new object[] {101});
+        var record = Call(271, null, 101);
         Assert.Same(Table.GetBuilding(101), record);
-        Assert.Equal(3, FastCallInit.Call(272, record, new object[0]));
+        Assert.Equal(3, Call(272, record));
 
         var hatchery = new BuildingData {TypeId = 101, AreaId = 7};
         CityManager.Instance.BuildingDataList.Add(hatchery);
-        Assert.Same(hatchery, FastCallInit.Call(269, CityManager.Instance, new object[] {7}));
+        Assert.Same(hatchery, Call(269, CityManager.Instance, 7));
+    }
+
+    // Condition 1: flag 5 set, flag 6 not, exdata 10 in 3..5, at least 100 of resource 2.
+    [Fact]
+    public void CheckConditionNamesTheFirstUnmetPart()
+    {
+        var player = Singleton<PlayerDataManager>.Instance;
+        Assert.Equal(201, Call(128, player, 1));
+        Call(399, player, 5, true);
+        Assert.Equal(true, Call(188, player, 5));
+        Assert.Equal(203, Call(128, player, 1));
+        player.ExtData[10] = 6;
+        Assert.Equal(203, Call(128, player, 1));
+        player.ExtData[10] = 3;
+        player.SetRes(2, 99);
+        Assert.Equal(204, Call(128, player, 1));
+        player.SetRes(2, 100);
+        Assert.Equal(0, Call(128, player, 1));
+        Call(399, player, 6, true);
+        Assert.Equal(202, Call(128, player, 1));
+        Assert.Equal(-1, Call(128, player, 99));
+    }
+
+    [Fact]
+    public void PetFilterKeepsThePetsInTheChosenStates()
+    {
+        var city = CityManager.Instance;
+        city.Pets.Clear();
+        foreach (var state in new[] {PetStateType.Idle, PetStateType.Mission, PetStateType.Building})
+        {
+            var pet = new BagItemDataModel {ItemId = 30000 + (int) state};
+            pet.Exdata.Add((int) state);
+            city.Pets.Add(pet);
+        }
+        var pets = (List<BagItemDataModel>) Call(408, city, (int) (PetListFileterType.IDLE | PetListFileterType.BUILDING));
+        Assert.Equal(new[] {30000, 30002}, pets.ConvertAll(pet => pet.ItemId));
+        Assert.Empty((List<BagItemDataModel>) Call(457, city, (int) PetListFileterType.MISSION, 30000));
     }
 }
