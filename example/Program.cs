@@ -38,12 +38,12 @@ public static class Program
         Console.WriteLine("DrawLotteryPetEgg: State {0}, ErrorCode {1}; the server got {2} request(s)", draw.State, draw.ErrorCode, server.Requests.Length);
 
         OpenWindows(server);
-        CallScripts();
+        CallScripts(server);
         server.Stop();
     }
 
     // Job 10: plays the script host, calling thunks of FastCallInit by index on the program's objects.
-    private static void CallScripts()
+    private static void CallScripts(Server server)
     {
         var item = new ItemIdDataModel();
         FastCallInit.Call(14, item, new object[] {20001});
@@ -52,6 +52,9 @@ public static class Program
         Console.WriteLine("Script: Table.GetBuilding(101) (_T271) is {0}, its Type (_T272) is {1}", ((DataTable.BuildingRecord) record).Name, FastCallInit.Call(272, record, new object[0]));
         var building = (BuildingData) FastCallInit.Call(269, CityManager.Instance, new object[] {1});
         Console.WriteLine("Script: CityManager.GetBuildingByAreaId(1) (_T269) is building {0}", building.TypeId);
+        FastCallInit.Call(5484, CityManager.Instance, new object[] {1, (int) PetMissionOpt.Start, new System.Collections.Generic.List<int> {10001}});
+        Run(5);
+        Console.WriteLine("Script: CityManager.OperatePetMission (_T5484) reached the server as message {0}", server.Requests[server.Requests.Length - 1].MessageId);
     }
 
     // The city as the server's data would give it: a hatching house and a pet.

@@ -109,6 +109,8 @@ public class CityManager
     {
         data.PetId = pet.ItemId;
         data.ItemId = pet.ItemId;
+        data.BagItemIndex = pet.Index;
+        data.FightPoint = pet.FightValue;
         data.State = pet.Exdata[(int) BagItemDataModel.EX.eExPetState];
         return data;
     }

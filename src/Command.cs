@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
-// A command of the player's, run in turn by the CommandExecuter.
+// A command of the player's, kept in turn by the CommandExecuter; carrying it out (walking the player there)
+// is the engine's work.
 public class BaseCommand
 {
 }
@@ -30,7 +31,7 @@ public class CommandExecuter
         mCommands.Enqueue(command);
     }
 
-    // Drops the commands waiting and runs this one at once.
+    // Drops the commands waiting and puts this one in their place.
     public void ExeCommand(BaseCommand command)
     {
         Stop();
@@ -40,5 +41,16 @@ public class CommandExecuter
     public void Stop()
     {
         mCommands.Clear();
+    }
+}
+
+public class GameControl
+{
+    public ObjCharacter TargetObj { get; set; }
+
+    // A command that takes the player to (x, y) of the scene, stopping within offset of it.
+    public static BaseCommand GoToCommand(int sceneId, float x, float y, float offset)
+    {
+        return new MoveCommand(sceneId, x, y, offset);
     }
 }

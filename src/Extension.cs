@@ -23,10 +23,13 @@ public static class Extension
 
 public static class SkillExtension
 {
-    // Type 1 grows by Param[1] a level from Param[0]; otherwise level n takes the n-th of Values (the last past the end).
+    // The SkillUpgrading Type whose value grows by Param[1] a level from Param[0].
+    private const int LinearType = 1;
+
+    // Of another Type, level n takes the n-th of Values (the last past the end).
     public static int GetSkillUpgradingValue(SkillUpgradingRecord tbUpgrading, int level)
     {
-        if (tbUpgrading.Type == 1)
+        if (tbUpgrading.Type == LinearType)
         {
             return tbUpgrading.Param[0] + tbUpgrading.Param[1] * (level - 1);
         }

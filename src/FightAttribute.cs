@@ -25,10 +25,11 @@ public static class FightAttribute
         return value;
     }
 
-    // The sum of the pet's attributes at level; attrs receives each that is not zero.
+    // The pet's attributes at level, each weighed by the PetFight of its Stats row (in hundredths); attrs receives
+    // each that is not zero.
     public static int CalculatePetFightPower(PetRecord tbPet, int level, Dictionary<eAttributeType, int> attrs)
     {
-        var power = 0;
+        long power = 0;
         for (var type = eAttributeType.Strength; type < eAttributeType.AttrCount; type++)
         {
             var value = GetPetAttribut(tbPet.Id, type, level);
@@ -40,8 +41,12 @@ public static class FightAttribute
             {
                 attrs[type] = value;
             }
-            power += value;
+            var tbStats = Table.GetStats((int) type);
+            if (tbStats != null)
+            {
+                power += (long) value * tbStats.PetFight;
+            }
         }
-        return power;
+        return (int) (power / 100);
     }
 }

@@ -11,12 +11,11 @@ public class Game : MonoBehaviour
 
     public string ServerAddress = "127.0.0.1";
     public int ServerPort = 18000;
-    public TimeSpan ServerTimeDiff;
     private DateTime mLoginTime = DateTime.Now;
 
     public DateTime ServerTime
     {
-        get { return DateTime.Now + ServerTimeDiff; }
+        get { return DateTime.Now; }
     }
 
     // Seconds since the player came into the game.

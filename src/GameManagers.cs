@@ -150,7 +150,7 @@ public class ConditionTrigger
         mResults.Remove(conditionId);
     }
 
-    public void Check()
+    private void Check()
     {
         foreach (var conditionId in new List<int>(mResults.Keys))
         {

@@ -39,8 +39,7 @@ public enum BuildingType
 
 public enum MessageBoxType
 {
-    Ok,
-    OkCancel,
+    OkCancel = 1,
 }
 
 public enum eAttributeType
@@ -54,24 +53,18 @@ public enum eAttributeType
     PhyPowerMax = 6,
     MagPowerMin = 7,
     MagPowerMax = 8,
-    AddPower = 9,
     PhyArmor = 10,
     MagArmor = 11,
-    DamageResistance = 12,
     HpMax = 13,
     MpMax = 14,
     LuckyPro = 15,
-    LuckyDamage = 16,
     ExcellentPro = 17,
-    ExcellentDamage = 18,
     Hit = 19,
     Dodge = 20,
     DamageAddPro = 21,
     DamageResPro = 22,
     DamageReboundPro = 23,
     IgnoreArmorPro = 24,
-    MoveSpeed = 25,
-    HitRecovery = 26,
     AttrCount = 27,
 }
 
@@ -84,17 +77,10 @@ public enum FrameState
 public enum PetMissionOpt
 {
     Start = 0,
-    Complete = 1,
-    Commit = 2,
-    Delete = 3,
 }
 
 public enum eRewardType
 {
-    OnLineReward,
-    LevelReward,
-    ContinuesLoginReward,
-    MonthCheckinReward,
 }
 
 // A mail in the mail list.

@@ -11,9 +11,6 @@ using UnityEngine;
 
 public static class GameUtils
 {
-    // The attribute names are the dictionary's texts from this id on, one per attribute id.
-    private const int AttributeNameDictId = 1000;
-
     // Where the last FlyTo asked the player to go; moving the player is the engine's.
     public static int FlySceneId = -1;
     public static Vector2 FlyPosition;
@@ -28,7 +25,15 @@ public static class GameUtils
     private const int ExpRes = 1;
     // The bags of the worn equips follow one another from this id, one for each equip slot.
     private const int EquipBagBegin = 7;
-    private const string ChineseDigits = "零一二三四五六七八九";
+    private static readonly string[] NumberWords =
+    {
+        "zero", "one", "two", "three", "four", "five", "six", "seven", "eight", "nine", "ten", "eleven", "twelve",
+        "thirteen", "fourteen", "fifteen", "sixteen", "seventeen", "eighteen", "nineteen"
+    };
+    private static readonly string[] TensWords =
+    {
+        "", "", "twenty", "thirty", "forty", "fifty", "sixty", "seventy", "eighty", "ninety"
+    };
 
     public static string GetDictionaryText(int id)
     {
@@ -72,17 +77,17 @@ public static class GameUtils
     {
         if (span.TotalDays >= 1)
         {
-            return string.Format("{0}天", (int) span.TotalDays);
+            return string.Format("{0}d", (int) span.TotalDays);
         }
         if (span.TotalHours >= 1)
         {
-            return string.Format("{0}小时", (int) span.TotalHours);
+            return string.Format("{0}h", (int) span.TotalHours);
         }
         if (span.TotalMinutes >= 1 || !showSecond)
         {
-            return string.Format("{0}分钟", (int) span.TotalMinutes);
+            return string.Format("{0}min", (int) span.TotalMinutes);
         }
-        return string.Format("{0}秒", Math.Max(0, (int) span.TotalSeconds));
+        return string.Format("{0}s", Math.Max(0, (int) span.TotalSeconds));
     }
 
     public static string GetSimpleTimeDiffString(DateTime time, bool showSecond)
@@ -96,9 +101,9 @@ public static class GameUtils
         var span = Game.Instance.ServerTime - time;
         if (span.TotalMinutes < 1)
         {
-            return "刚刚";
+            return "just now";
         }
-        return GetSimpleTimeDiffString(span, false) + "前";
+        return GetSimpleTimeDiffString(span, false) + " ago";
     }
 
     public static string TimeStringHM(int hours, int minutes)
@@ -113,25 +118,29 @@ public static class GameUtils
 
     public static string GetBigValueStr(int value)
     {
-        if (value >= 100000000)
+        if (value >= 1000000)
         {
-            return string.Format("{0:0.#}亿", value / 100000000.0f);
+            return string.Format("{0:0.#}M", value / 1000000.0f);
         }
         if (value >= 10000)
         {
-            return string.Format("{0:0.#}万", value / 10000.0f);
+            return string.Format("{0:0.#}K", value / 1000.0f);
         }
         return value.ToString();
     }
 
+    // The number in words, under a hundred; larger ones stay digits.
     public static string NumEntoCh(int num)
     {
-        if (num < 10)
+        if (num < 0 || num >= 100)
         {
-            return ChineseDigits[Math.Max(0, num)].ToString();
+            return num.ToString();
         }
-        var tens = num / 10 == 1 ? string.Empty : NumEntoCh(num / 10);
-        return tens + "十" + (num % 10 == 0 ? string.Empty : NumEntoCh(num % 10));
+        if (num < NumberWords.Length)
+        {
+            return NumberWords[num];
+        }
+        return TensWords[num / 10] + (num % 10 == 0 ? string.Empty : "-" + NumberWords[num % 10]);
     }
 
     public static float DividePrecision(int value)
@@ -271,16 +280,16 @@ public static class GameUtils
         return AttributeValue(attrId, value, false);
     }
 
-    // A base attribute grows with the enhance level by the percent its EquipEnchant row gives that level.
+    // A base attribute grows by the percent that the EquipEnchant row of the enhance level gives it (a column per attribute).
     public static int GetBaseAttr(EquipBaseRecord record, int enchanceLevel, int attrId, int value)
     {
-        var enchant = Table.GetEquipEnchant(attrId);
-        if (enchant == null || enchanceLevel <= 0)
+        var enchant = Table.GetEquipEnchant(Math.Min(enchanceLevel, record.MaxLevel));
+        var index = GetAttrIndex(attrId);
+        if (enchant == null || index < 0 || index >= enchant.Attr.Length)
         {
             return value;
         }
-        var level = Math.Min(Math.Min(enchanceLevel, record.MaxLevel), enchant.Attr.Length - 1);
-        return value + value * enchant.Attr[level] / 100;
+        return value + value * enchant.Attr[index] / 100;
     }
 
     public static bool IsCanEquip(EquipBaseRecord record, int roleId)
@@ -482,7 +491,7 @@ public static class GameUtils
 
     public static string AttributeName(int attrId)
     {
-        return GetDictionaryText(AttributeNameDictId + attrId);
+        return ((eAttributeType) attrId).ToString();
     }
 
     // Rates are kept in ten-thousandths and shown as percents.

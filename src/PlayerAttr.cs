@@ -1,17 +1,11 @@
-// The player's attributes as the server last sent them, and the free attribute points being tried on them.
+// The player's attributes, and the free attribute points being tried on them.
 public class PlayerAttr
 {
-    private readonly int[] mData = new int[(int) eAttributeType.AttrCount];
     private readonly int[] mTryPoint = new int[(int) eAttributeType.AttrCount];
 
     public static PlayerAttr Instance
     {
         get { return Singleton<PlayerAttr>.Instance; }
-    }
-
-    public void SetDataValue(eAttributeType type, int value)
-    {
-        mData[(int) type] = value;
     }
 
     public void SetTryPoint(eAttributeType type, int point)
@@ -21,12 +15,12 @@ public class PlayerAttr
 
     public int GetDataValue(eAttributeType type)
     {
-        return mData[(int) type];
+        return Singleton<PlayerDataManager>.Instance.GetAttribute((int) type);
     }
 
     public int GetTryDataValue(eAttributeType type)
     {
-        return mData[(int) type] + mTryPoint[(int) type];
+        return GetDataValue(type) + mTryPoint[(int) type];
     }
 }
 

@@ -12,9 +12,6 @@ using UnityEngine;
 
 public class PlayerDataManager
 {
-    // The level is the first of the player's resources.
-    private const int LevelRes = 0;
-
     public PlayerDataManager()
     {
         PlayerDataModel = new PlayerDataModel();
@@ -67,7 +64,7 @@ public class PlayerDataManager
 
     public int GetLevel()
     {
-        return GetRes(LevelRes);
+        return PlayerDataModel.Bags.Resources.Level;
     }
 
     public int GetRoleId()

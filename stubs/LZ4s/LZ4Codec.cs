@@ -1,6 +1,6 @@
-// Stand-in for the LZ4s compression library (not served). Wrap writes the block as LZ4s does for data that does
-// not shrink: the input length and the stored length (4 bytes each, little-endian), then the bytes as they are;
-// LZ4s's Unwrap reads such a block back.
+// Stand-in for the LZ4s compression library (not served), handing the compression on to K4os.Compression.LZ4.
+// Wrap writes the input length and the stored length (4 bytes each, little-endian), then the LZ4 block of the
+// input, or the input as it is when the block does not come out shorter.
 using System;
 using System.Buffers.Binary;
 
@@ -10,10 +10,14 @@ namespace LZ4s
     {
         public static byte[] Wrap(byte[] inputBuffer, int inputOffset, int inputLength)
         {
-            var result = new byte[inputLength + 8];
+            var block = new byte[K4os.Compression.LZ4.LZ4Codec.MaximumOutputSize(inputLength)];
+            var length = K4os.Compression.LZ4.LZ4Codec.Encode(inputBuffer, inputOffset, inputLength, block, 0, block.Length);
+            var compressed = length > 0 && length < inputLength;
+            var stored = compressed ? length : inputLength;
+            var result = new byte[stored + 8];
             BinaryPrimitives.WriteInt32LittleEndian(new Span<byte>(result, 0, 4), inputLength);
-            BinaryPrimitives.WriteInt32LittleEndian(new Span<byte>(result, 4, 4), inputLength);
-            Buffer.BlockCopy(inputBuffer, inputOffset, result, 8, inputLength);
+            BinaryPrimitives.WriteInt32LittleEndian(new Span<byte>(result, 4, 4), stored);
+            Buffer.BlockCopy(compressed ? block : inputBuffer, compressed ? 0 : inputOffset, result, 8, stored);
             return result;
         }
     }

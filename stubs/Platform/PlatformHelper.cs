@@ -8,7 +8,6 @@ public enum NetworkStatus
 {
     NotReachable = 0,
     ReachableViaLocalAreaNetwork = 1,
-    ReachableViaCarrierDataNetwork = 2,
 }
 
 public static class PlatformHelper

@@ -1,8 +1,7 @@
-// Stand-in for the scene and its objects (the scene, the models and their movement are the engine's work):
+// Stand-in for the scene's objects and their manager (the models and their movement are the engine's work):
 // plain holders that keep what they are told, with the members the scripts call.
 using System.Collections.Generic;
 using ClientDataModel;
-using DataTable;
 using UnityEngine;
 
 public enum ObjType
@@ -158,33 +157,5 @@ public class ObjManager
     {
         mRadarChars = chars;
         mRadarScale = scale;
-    }
-}
-
-public class Scene
-{
-    public int SceneTypeId { get; set; }
-
-    // A scene that belongs to a dungeon (FubenId is -1 for none).
-    public static bool IsDungeon(SceneRecord tbScene)
-    {
-        return tbScene != null && tbScene.FubenId != -1;
-    }
-
-    // A dungeon's own copy of a scene, not a public one.
-    public static bool IsInFuben(SceneRecord tbScene)
-    {
-        return IsDungeon(tbScene) && tbScene.IsPublic == 0;
-    }
-}
-
-public class GameControl
-{
-    public ObjCharacter TargetObj { get; set; }
-
-    // A command that takes the player to (x, y) of the scene, stopping within offset of it.
-    public static BaseCommand GoToCommand(int sceneId, float x, float y, float offset)
-    {
-        return new MoveCommand(sceneId, x, y, offset);
     }
 }
