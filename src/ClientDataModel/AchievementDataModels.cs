@@ -23,7 +23,7 @@ namespace ClientDataModel
     {
         public AchievementItemDataModel()
         {
-            Rewards = new ReadonlyObjectList<ItemIdDataModel>(4);
+            Rewards = new ReadonlyObjectList<ItemIdDataModel>(3);
         }
 
         public int Id { get; set; }

@@ -12,7 +12,7 @@ namespace ClientDataModel
             Bags = new BagsDataModel();
             Attributes = new AttributeDataModel();
             QueueUpData = new QueueUpDataModel();
-            EquipList = new ReadonlyObjectList<BagItemDataModel>(12);
+            EquipList = new ReadonlyObjectList<BagItemDataModel>((int) eEquipType.Count);
             CharacterBase = new CharacterBaseDataModel();
             SkillData = new SkillDataModel();
         }

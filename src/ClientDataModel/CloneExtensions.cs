@@ -11,6 +11,7 @@ public static class BagItemDataModelExtension
         self.Status = other.Status;
         self.IsChoose = other.IsChoose;
         self.IsGrey = other.IsGrey;
+        self.FightValue = other.FightValue;
         self.Exdata.Clear();
         self.Exdata.AddRange(other.Exdata);
     }
@@ -28,6 +29,7 @@ public static class BagItemDataModelExtension
         self.Status = 0;
         self.IsChoose = false;
         self.IsGrey = false;
+        self.FightValue = 0;
         self.Exdata.Clear();
     }
 }

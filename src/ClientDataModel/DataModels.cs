@@ -13,6 +13,7 @@ namespace ClientDataModel
 
         public BagItemDataModel()
         {
+            ItemId = -1;
             Exdata = new ExtraDataModel();
         }
 

@@ -33,7 +33,7 @@ namespace ClientDataModel
     {
         public ElfGroupInfoData()
         {
-            GroupAttr = new ReadonlyObjectList<AttributeBaseDataModel>(3);
+            GroupAttr = new ReadonlyObjectList<AttributeBaseDataModel>(6);
             ItemList = new ReadonlyObjectList<ElfItemDataModel>(3);
         }
 
@@ -47,6 +47,10 @@ namespace ClientDataModel
         {
             GroupId = -1;
             IsFight = false;
+            foreach (var attr in GroupAttr)
+            {
+                attr.Reset();
+            }
             foreach (var item in ItemList)
             {
                 item.Reset();

@@ -434,7 +434,7 @@ namespace ClientDataModel
             Time = other.Time;
             TimeStr = other.TimeStr;
             Type = other.Type;
-            Item = other.Item;
+            Item.Clone(other.Item);
             return this;
         }
     }

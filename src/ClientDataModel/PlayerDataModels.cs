@@ -6,6 +6,7 @@ using UnityEngine;
 
 namespace ClientDataModel
 {
+    // The player's resources, each at the index of its item id.
     public class ResourceDataModel
     {
         public ResourceDataModel()
@@ -76,6 +77,7 @@ namespace ClientDataModel
         }
     }
 
+    // An item's extra data; an equip keeps its enhance level at 0, append value at 1, durability at 22, binding at 23.
     public class ExtraDataModel : List<int>
     {
         public int Enchance

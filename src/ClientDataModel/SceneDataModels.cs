@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using DataContract;
 using UnityEngine;
 
 namespace ClientDataModel
