@@ -64,4 +64,22 @@ public class ScriptCallTests : GameTests
         Assert.Equal(new[] {30000, 30002}, pets.ConvertAll(pet => pet.ItemId));
         Assert.Empty((List<BagItemDataModel>) Call(457, city, (int) PetListFileterType.MISSION, 30000));
     }
+
+    [Fact]
+    public void BagCountsSkipEmptySlots()
+    {
+        var player = Singleton<PlayerDataManager>.Instance;
+        var bag = new BagBaseDataModel {Capacity = 4};
+        bag.Items.Add(new BagItemDataModel {ItemId = 41001, Count = 3});
+        bag.Items.Add(new BagItemDataModel());
+        bag.Items.Add(new BagItemDataModel {ItemId = 41001, Count = 2});
+        player.PlayerDataModel.Bags.Bags[90] = bag;
+        var other = new BagBaseDataModel {Capacity = 1};
+        other.Items.Add(new BagItemDataModel {ItemId = 41001, Count = 7});
+        player.PlayerDataModel.Bags.Bags[91] = other;
+
+        Assert.Equal(5, Call(226, player, 90, 41001));
+        Assert.Equal(12, ((TotalCount) Call(1256, player, 41001)).Count);
+        Assert.Equal(2, Call(1328, player, (eBagType) 90));
+    }
 }
