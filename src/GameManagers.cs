@@ -166,21 +166,6 @@ public class ConditionTrigger
 }
 
 // The terrain is the engine's: the scene tells the height of its ground, taken as flat.
-public static class GameLogic
-{
-    public static float GroundHeight;
-
-    public static float GetTerrainHeight(Vector3 position)
-    {
-        return GetTerrainHeight(position.x, position.z);
-    }
-
-    public static float GetTerrainHeight(float x, float z)
-    {
-        return GroundHeight;
-    }
-}
-
 // The player's settings; the engine applies them.
 public class GameSetting
 {

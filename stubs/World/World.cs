@@ -1,5 +1,5 @@
-// Stand-in for the scene's objects and their manager (the models and their movement are the engine's work):
-// plain holders that keep what they are told, with the members the scripts call.
+// Stand-in for the scene (its objects, their manager and the terrain; the models, their movement and the ground are
+// the engine's work): plain holders that keep what they are told, with the members the scripts call.
 using System.Collections.Generic;
 using ClientDataModel;
 using UnityEngine;
@@ -157,5 +157,21 @@ public class ObjManager
     {
         mRadarChars = chars;
         mRadarScale = scale;
+    }
+}
+
+// The ground under a point: with no terrain here, the height the scene sets.
+public static class GameLogic
+{
+    public static float GroundHeight;
+
+    public static float GetTerrainHeight(Vector3 position)
+    {
+        return GetTerrainHeight(position.x, position.z);
+    }
+
+    public static float GetTerrainHeight(float x, float z)
+    {
+        return GroundHeight;
     }
 }
