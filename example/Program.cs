@@ -55,6 +55,29 @@ public static class Program
         FastCallInit.Call(5484, CityManager.Instance, new object[] {1, (int) PetMissionOpt.Start, new System.Collections.Generic.List<int> {10001}});
         Run(5);
         Console.WriteLine("Script: CityManager.OperatePetMission (_T5484) reached the server as message {0}", server.Requests[server.Requests.Length - 1].MessageId);
+
+        var player = Singleton<PlayerDataManager>.Instance;
+        EventDispatcher.Instance.AddEventListener(ExDataUpDataEvent.EVENT_TYPE, e => Console.WriteLine("Script: ExDataUpDataEvent Key {0} (_T1903), Value {1} (_T1904)", FastCallInit.Call(1903, e, new object[0]), FastCallInit.Call(1904, e, new object[0])));
+        EventDispatcher.Instance.AddEventListener(Resource_Change_Event.EVENT_TYPE, e => Console.WriteLine("Script: Resource_Change_Event Type {0} (_T276), {1} (_T1486) -> {2} (_T277)", FastCallInit.Call(276, e, new object[0]), FastCallInit.Call(1486, e, new object[0]), FastCallInit.Call(277, e, new object[0])));
+        FastCallInit.Call(3847, player, new object[] {new System.Collections.Generic.Dictionary<int, int> {{10, 4}}});
+        FastCallInit.Call(3925, player, new object[] {2, 150});
+
+        server.Handle(1131, request =>
+        {
+            var reply = new __RPC_Logic_ApplyEquipDurable_RET_Dict_int_int_Data__ {ReturnValue = new Dict_int_int_Data()};
+            reply.ReturnValue.Data[(int) eEquipType.Helmet] = 57;
+            var stream = new System.IO.MemoryStream();
+            ProtoBuf.Serializer.Serialize(stream, reply);
+            return (0u, stream.ToArray());
+        });
+        var helmet = player.GetEquipData(eEquipType.Helmet);
+        helmet.ItemId = 200001;
+        FastCallInit.Call(624, player, new object[0]);
+        Run(10);
+        Console.WriteLine("Script: RefrshEquipDurable (_T624): the helmet's Durability (_T1698) is {0}", FastCallInit.Call(1698, helmet.Exdata, new object[0]));
+
+        var petItem = FastCallInit.Call(410, null, new object[] {CityManager.Instance.Pets[0], new PetItemDataModel()});
+        Console.WriteLine("Script: PetItem2DataModel (_T410): StarLevel {0} (_T5375), Type {1} (_T5384)", FastCallInit.Call(5375, petItem, new object[0]), FastCallInit.Call(5384, petItem, new object[0]));
     }
 
     // The city as the server's data would give it: a hatching house and a pet.

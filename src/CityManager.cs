@@ -112,6 +112,13 @@ public class CityManager
         data.BagItemIndex = pet.Index;
         data.FightPoint = pet.FightValue;
         data.State = pet.Exdata[(int) BagItemDataModel.EX.eExPetState];
+        var record = Table.GetPet(pet.ItemId);
+        if (record != null)
+        {
+            data.StarLevel = record.Ladder;
+            data.Type = record.Type;
+            data.Desc = record.Desc;
+        }
         return data;
     }
 

@@ -59,7 +59,7 @@ public class MissionManager
         EventDispatcher.Instance.DispatchEvent(new Event_UpdateMissionData(id));
     }
 
-    // An unfinished mission leads to where it is done, the others to their NPC.
+    // An unfinished mission leads to where it is done, a finished one to its finish NPC there, an acceptable one to its start NPC.
     public void GoToMissionPlace(int id)
     {
         var record = Table.GetMissionBase(id);
@@ -70,6 +70,7 @@ public class MissionManager
         switch ((eMissionState) GetMissionState(id))
         {
             case eMissionState.Unfinished:
+            case eMissionState.Finished:
                 GameUtils.FlyTo(record.FinishSceneId, record.FinishPosX, record.FinishPosY, null);
                 break;
             case eMissionState.Acceptable:
@@ -133,6 +134,8 @@ public class ConditionTrigger
     private ConditionTrigger()
     {
         EventDispatcher.Instance.AddEventListener(FlagUpdateEvent.EVENT_TYPE, e => Check());
+        EventDispatcher.Instance.AddEventListener(ExDataUpDataEvent.EVENT_TYPE, e => Check());
+        EventDispatcher.Instance.AddEventListener(Resource_Change_Event.EVENT_TYPE, e => Check());
     }
 
     public static ConditionTrigger Instance
@@ -165,7 +168,6 @@ public class ConditionTrigger
     }
 }
 
-// The terrain is the engine's: the scene tells the height of its ground, taken as flat.
 // The player's settings; the engine applies them.
 public class GameSetting
 {

@@ -85,7 +85,7 @@ public static class GameUtils
         }
         if (span.TotalMinutes >= 1 || !showSecond)
         {
-            return string.Format("{0}min", (int) span.TotalMinutes);
+            return string.Format("{0}min", Math.Max(0, (int) span.TotalMinutes));
         }
         return string.Format("{0}s", Math.Max(0, (int) span.TotalSeconds));
     }

@@ -18,7 +18,6 @@ public class PlayerDataManager
         ExtData = new Dictionary<int, int>();
         ExtData64 = new Dictionary<int, long>();
         FlagData = new BitFlag();
-        EquipDurables = new Dictionary<int, int>();
         SelectTargetData = new SelectTargetDataModel();
         SkillTalents = new Dictionary<int, int>();
         BookGroups = new Dictionary<int, int>();
@@ -29,8 +28,6 @@ public class PlayerDataManager
     public Dictionary<int, int> ExtData { get; private set; }
     public Dictionary<int, long> ExtData64 { get; private set; }
     public BitFlag FlagData { get; private set; }
-    // Equip slot -> durability, as the server last told.
-    public Dictionary<int, int> EquipDurables { get; private set; }
     public SelectTargetDataModel SelectTargetData { get; private set; }
     public bool CanShowTarget { get; private set; }
     // Talent id -> points put in it.
@@ -154,6 +151,10 @@ public class PlayerDataManager
             data.Data[pair.Key] = pair.Value;
         }
         new SetExDataOutMessage(NetManager.Instance, data).SendMessage();
+        foreach (var pair in datas)
+        {
+            EventDispatcher.Instance.DispatchEvent(new ExDataUpDataEvent(pair.Key, pair.Value));
+        }
     }
 
     public void SetRes(int id, int value)
@@ -163,7 +164,9 @@ public class PlayerDataManager
         {
             resources.Add(0);
         }
+        var oldValue = resources[id];
         resources[id] = value;
+        EventDispatcher.Instance.DispatchEvent(new Resource_Change_Event(id, oldValue, value));
     }
 
     // Resources count as items of their id; other items are counted in the bag they go to.
@@ -701,9 +704,14 @@ public class PlayerDataManager
         {
             yield break;
         }
+        // Equip slot -> durability.
         foreach (var pair in msg.Response.Data)
         {
-            EquipDurables[pair.Key] = pair.Value;
+            var equip = GetEquipData((eEquipType) pair.Key);
+            if (equip != null)
+            {
+                equip.Exdata.Durability = pair.Value;
+            }
         }
     }
 

@@ -95,6 +95,7 @@ namespace ClientDataModel
         public int Durability
         {
             get { return Get(22); }
+            set { Set(22, value); }
         }
 
         public int Binding

@@ -15,6 +15,10 @@ namespace Shared
 
         public void SetFlag(int index, bool value)
         {
+            if (index < 0)
+            {
+                return;
+            }
             var i = index / 32;
             while (mData.Count <= i)
             {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using ClientDataModel;
 using DataContract;
 using DataTable;
+using EventSystem;
 using Xunit;
 
 // The script host's calls through FastCallInit.Call, on the program's own objects.
@@ -47,6 +48,27 @@ public class ScriptCallTests : GameTests
         Call(399, player, 6, true);
         Assert.Equal(202, Call(128, player, 1));
         Assert.Equal(-1, Call(128, player, 99));
+    }
+
+    [Fact]
+    public void ExDataChangeTellsTheConditionsNewResult()
+    {
+        var player = Singleton<PlayerDataManager>.Instance;
+        Call(399, player, 5, true);
+        Call(399, player, 6, false);
+        Call(3925, player, 2, 100);
+        Call(3847, player, new Dictionary<int, int> {{10, 0}});
+        Call(2948, ConditionTrigger.Instance, 1);
+        var told = new List<int>();
+        EventDelegate listener = e => told.Add(((ConditionChangeEvent) e).ConditionId);
+        EventDispatcher.Instance.AddEventListener(ConditionChangeEvent.EVENT_TYPE, listener);
+        Call(3847, player, new Dictionary<int, int> {{10, 4}});
+        EventDispatcher.Instance.RemoveEventListener(ConditionChangeEvent.EVENT_TYPE, listener);
+        ConditionTrigger.Instance.RemoveCondition(1);
+        Assert.Equal(new[] {1}, told);
+        Assert.Equal(0, Call(128, player, 1));
+        Call(399, player, 5, false);
+        Call(3847, player, new Dictionary<int, int> {{10, 0}});
     }
 
     [Fact]
